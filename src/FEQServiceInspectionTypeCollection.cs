@@ -109,8 +109,8 @@ namespace Welririx.AssetManagement.FleetMgmt
 			if (ExcludeExpired)
 			{
 				DBOperativeCollection collNestClause1 = new DBOperativeCollection();
-				collNestClause1.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType.ExpireDate", ComparisonOperator.EqualTo, ServerApplication.GetDateToday()));
-			    collNestClause1.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType.ExpireDate", ComparisonOperator.IsNotNull, true));
+				collNestClause1.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType.ExpireDate", ComparisonOperator.Gte, ServerApplication.GetDateToday()));
+			    collNestClause1.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
 				collWhereClause.Add(new IDOpNestCollection(collNestClause1, Concatinator.Or, Concatinator.And));
 			}
 

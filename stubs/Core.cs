@@ -1,0 +1,153 @@
+// Stand-in for the framework's Welririx.Core: results, the user and the application server
+// (component factory, clock, schema loader, events). Only what the module calls.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Core
+{
+	/// <summary>Severity of one result entry; an entry of Error or above makes a result fail.</summary>
+	public enum ResultSeverity
+	{
+		Information = 0,
+		Warning = 1,
+		Error = 2,
+		ERROR = Error,
+		ValidationError = Error,
+		Severe = 3,
+		SevereError = Severe,
+		Critical = 4,
+		Fatal = 5,
+		FATAL = Fatal,
+		Exception = 6
+	}
+
+	/// <summary>One entry of a <see cref="Result"/>.</summary>
+	public class ResultMessage
+	{
+		public long Code;
+		public ResultSeverity Severity;
+		public string Message;
+
+		public ResultMessage(long code, ResultSeverity severity, string message)
+		{
+			Code = code;
+			Severity = severity;
+			Message = message;
+		}
+
+		public override string ToString() { return Code + " " + Severity + " " + Message; }
+	}
+
+	/// <summary>A list of (code, severity, message); a success while no entry is an error.</summary>
+	public class Result
+	{
+		/// <summary>Code of the entry that <see cref="NoDataFound"/> carries.</summary>
+		public const long NoDataFoundCode = 10;
+
+		private readonly List<ResultMessage> m_Messages = new List<ResultMessage>();
+
+		public Result() { }
+		public Result(long code, ResultSeverity severity, string message) { m_Messages.Add(new ResultMessage(code, severity, message)); }
+		public Result(long code, ResultSeverity severity, System.Exception ex) : this(code, severity, ex.Message) { }
+
+		public static Result Success { get { return new Result(); } }
+		public static Result NoDataFound { get { return new Result(NoDataFoundCode, ResultSeverity.Warning, "No data found"); } }
+
+		public bool IsSuccess { get { return m_Messages.All(m => m.Severity < ResultSeverity.Error); } }
+		public bool IsNoDataFound { get { return m_Messages.Any(m => m.Code == NoDataFoundCode); } }
+		public int Count { get { return m_Messages.Count; } }
+
+		/// <summary>The entry at index; an empty entry (code 0) past the end, so result[0] always reads.</summary>
+		public ResultMessage this[int index]
+		{
+			get { return index < m_Messages.Count ? m_Messages[index] : new ResultMessage(0, ResultSeverity.Information, ""); }
+		}
+
+		public Result Add(Result other)
+		{
+			if (other != null) m_Messages.AddRange(other.m_Messages);
+			return this;
+		}
+
+		public Result Add(long code, ResultSeverity severity, string message)
+		{
+			m_Messages.Add(new ResultMessage(code, severity, message));
+			return this;
+		}
+
+		public static Result operator +(Result a, Result b)
+		{
+			return new Result().Add(a).Add(b);
+		}
+
+		public override string ToString()
+		{
+			return (IsSuccess ? "success" : "failure") + string.Concat(m_Messages.Select(m => "\n  " + m));
+		}
+	}
+
+	/// <summary>The signed-in user that components stamp into ADDBY/MODBY.</summary>
+	public class UserInfo
+	{
+		public string UserName;
+		public UserInfo(string userName) { UserName = userName; }
+	}
+
+	/// <summary>The application server: database, user, component factory and clock.</summary>
+	public static class ServerApplication
+	{
+		/// <summary>The user the server was started with.</summary>
+		public static UserInfo DefaultUser { get; private set; }
+
+		/// <summary>
+		/// Starts the server on a SQLite database: the connection string given, else the FLEETMGMT_DB
+		/// setting, else fleet.db in the working directory.
+		/// </summary>
+		public static void Start(string connectionString = null, string userName = null)
+		{
+			foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "Welririx.*.dll"))
+			{
+				AssemblyName name = AssemblyName.GetAssemblyName(file);
+				if (!AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetName().Name == name.Name)) Assembly.Load(name);
+			}
+			Database.Open(connectionString ?? Environment.GetEnvironmentVariable("FLEETMGMT_DB") ?? "Data Source=fleet.db");
+			DefaultUser = new UserInfo(userName ?? Environment.UserName);
+		}
+
+		/// <summary>Creates the component whose class has the moniker as full name; null where there is none.</summary>
+		public static object NewComponent(string moniker, UserInfo userInfo)
+		{
+			return NewComponent(moniker, null, userInfo);
+		}
+
+		public static object NewComponent(string moniker, IComponent parent, UserInfo userInfo)
+		{
+			Type type = FindType(moniker);
+			if (type == null || type.IsAbstract) return null;
+			object created = Activator.CreateInstance(type);
+			if (created is Component) ((Component)created).UserInfo = userInfo;
+			return created;
+		}
+
+		internal static Type FindType(string fullName)
+		{
+			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type type = assembly.GetType(fullName);
+				if (type != null) return type;
+			}
+			return null;
+		}
+
+		public static SchemaLoader GetSchemaLoader(object provider) { return new SchemaLoader(); }
+
+		public static DateTime GetDateNow() { return DateTime.Now; }
+
+		public static DateTime GetDateToday() { return DateTime.Today; }
+	}
+}
