@@ -1,6 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Security;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
             DataSource mySource = new DataSource();
             SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
-            myResult = schemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionTypeIndex.Index", ref mySchema);
+            myResult = schemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionTypeIndex.Index", out mySchema);
             if ( myResult.IsSuccess )
             {
                 myResult = schemaLoader.AddToSchemaByCommonID ("AssetManagement.FleetMgmt", "FEQServiceInspectionTypeIndex.InspectionType", ref mySchema);
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
             if (myResult.IsSuccess)
             {
-                myResult = mySource.Select_AsSingleTable(selectCollection, whereCollection, ref myPager);
+                myResult = mySource.Select_AsSingleTable(selectCollection, whereCollection, out myPager);
             }
 
             if (myResult.IsSuccess)

@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
@@ -372,14 +373,14 @@ namespace Welririx.AssetManagement.FleetMgmt
 			DataSource dataSource = new DataSource();
 			SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
 			result = schemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt",
-				"FEQServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref schema);
+				"FEQServiceInspectionTypeObSeverity.ObservationDefinitionKey", out schema);
 			if (result.IsSuccess)
 			{
 				result = dataSource.Init(schema, GetProvider());
 			}
 			if (result.IsSuccess)
 			{
-				result = dataSource.Select_AsSingleTable(dBOperativeCollection, oWhere, ref dataSetPager);
+				result = dataSource.Select_AsSingleTable(dBOperativeCollection, oWhere, out dataSetPager);
 			}
 			if (result.IsSuccess)
 			{

@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				}
 				Result result = null;
 				IComponent child = null;
-				result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionType", "InspectionType", out child, true);
+				result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionType", "InspectionType", ref child, true);
 				// Component was updated or created
 				if(result[0].Code == ReturnCode.ComponentUpdated)
 				{
@@ -339,7 +339,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 			get
 			{
 				IComponent child = null;
-				Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out child);
+				Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref child);
 				// Component was updated or created
 				if(result[0].Code == ReturnCode.ComponentUpdated)
 				{
@@ -403,7 +403,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				}
 				Result result = null;
 				IComponent child = null;
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", out child, true);
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
 				// Component was updated or created
 				if(result[0].Code == ReturnCode.ComponentUpdated)
 				{
@@ -455,7 +455,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 			get
 			{
 				IComponent child = null;
-				Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionObservationCollection", "ServiceInspectionObservations", out child);
+				Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionObservationCollection", "ServiceInspectionObservations", ref child);
 				// Component was updated or created
 				if(result[0].Code == ReturnCode.ComponentUpdated)
 				{
@@ -480,7 +480,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				}
 				Result result = null;
 				IComponent child = null;
-				result = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "UnitOfMeasure", out child, true);
+				result = GetChild("Welririx.AssetManagement.Fleet.FleetUnitOfMeasure", "UnitOfMeasure", ref child, true);
 				// Component was updated or created
 				if(result[0].Code == ReturnCode.ComponentUpdated)
 				{

@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

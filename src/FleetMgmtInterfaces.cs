@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.FleetMgmt
 {
@@ -26,6 +28,106 @@ namespace Welririx.AssetManagement.FleetMgmt
 	{
 		Result GetServiceInspTypes();
 	}
+
+	#endregion
+
+	#region FEQComponentType
+
+	public interface IFEQComponentType : IComponentCode { }
+
+	#endregion
+
+	#region FEQServiceInspectionTypeComp
+
+	public interface IFEQServiceInspectionTypeCompBase : ILinkComponent
+	{
+		IFEQComponentType ComponentType { get; set; }
+		IFEQServiceInspectionType InspectionType { get; set; }
+	}
+
+	public interface IFEQServiceInspectionTypeComp : IFEQServiceInspectionTypeCompBase { }
+	public interface IFEQServiceInspectionTypeCompCollectionBase : IComponentCollection { }
+	public interface IFEQServiceInspectionTypeCompCollection : IFEQServiceInspectionTypeCompCollectionBase { }
+
+	#endregion
+
+	#region FEQServiceInspectionDetail
+
+	public interface IFEQServiceInspectionDetailBase : IComponent
+	{
+		int ServiceInspDetailKey { get; set; }
+	}
+
+	public interface IFEQServiceInspectionDetail : IFEQServiceInspectionDetailBase { }
+	public interface IFEQServiceInspectionDetailCollectionBase : IComponentCollection { }
+	public interface IFEQServiceInspectionDetailCollection : IFEQServiceInspectionDetailCollectionBase { }
+
+	#endregion
+
+	#region FEQServiceInspectionTypeDetail
+
+	public interface IFEQServiceInspectionTypeDetailBase : ILinkComponent { }
+	public interface IFEQServiceInspectionTypeDetail : IFEQServiceInspectionTypeDetailBase { }
+	public interface IFEQServiceInspectionTypeDetailCollectionBase : IComponentCollection { }
+	public interface IFEQServiceInspectionTypeDetailCollection : IFEQServiceInspectionTypeDetailCollectionBase { }
+
+	#endregion
+
+	#region FEQServiceInspectionTypeIndex
+
+	public interface IFEQServiceInspectionTypeIndexBase : ILinkComponent { }
+	public interface IFEQServiceInspectionTypeIndex : IFEQServiceInspectionTypeIndexBase { }
+	public interface IFEQServiceInspectionTypeIndexCollectionBase : IComponentCollection { }
+
+	public interface IFEQServiceInspectionTypeIndexCollection : IFEQServiceInspectionTypeIndexCollectionBase
+	{
+		Result GetIndexByInspKey(int nodeKey, out Hashtable myCollects);
+	}
+
+	#endregion
+
+	#region FEQServiceInspectionTypeObservation
+
+	public interface IFEQServiceInspectionTypeObservationBase : IComponent { }
+	public interface IFEQServiceInspectionTypeObservation : IFEQServiceInspectionTypeObservationBase { }
+	public interface IFEQServiceInspectionTypeObservationCollectionBase : IComponentCollection { }
+
+	public interface IFEQServiceInspectionTypeObservationCollection : IFEQServiceInspectionTypeObservationCollectionBase
+	{
+		Result GetObservationsByInspKey(int nodeKey, out Hashtable myCollects);
+	}
+
+	#endregion
+
+	#region FEQServiceInspectionTypeObSeverity
+
+	public interface IFEQServiceInspectionTypeObSeverityBase : IComponent
+	{
+		int ObservationSeverityKey { get; set; }
+	}
+
+	public interface IFEQServiceInspectionTypeObSeverity : IFEQServiceInspectionTypeObSeverityBase { }
+
+	public interface IFEQServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+		int ObservationDefinitionKey { get; set; }
+	}
+
+	public interface IFEQServiceInspectionTypeObSeverityCollection : IFEQServiceInspectionTypeObSeverityCollectionBase
+	{
+		Result GetObservationDegreesByObsKey(DBOperativeCollection oWhere, out Hashtable myCollects);
+	}
+
+	#endregion
+
+	#region FEQServiceInspectionObservation
+
+	public interface IFEQServiceInspectionObservationCollectionBase : IComponentCollection
+	{
+		int ObservationDefinition { get; set; }
+	}
+
+	public interface IFEQServiceInspectionObservationCollection : IFEQServiceInspectionObservationCollectionBase { }
 
 	#endregion
 }

@@ -7,6 +7,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -40,6 +43,8 @@ namespace Welririx.Core.Business
 	public interface ITransactable { }
 	public interface IStateManager { }
 	public interface ILinkComponent : IComponent { }
+	/// <summary>A row of a code table, keyed by its code.</summary>
+	public interface IComponentCode : IComponent { string Code { get; set; } }
 
 	public interface IComponentCollection : IComponent, IEnumerable
 	{
@@ -127,7 +132,7 @@ namespace Welririx.Core.Business
 	/// Base of every business component: one row of m_sTableName, its values in UnderlyingDataStore,
 	/// keyed by KeyColumns.
 	/// </summary>
-	public abstract class Component : IComponent, IReadOnlyComponent, INonValidateComponent, IDisposable, ITransactable, IStateManager
+	public abstract class Component : IComponent, IReadOnlyComponent, INonValidateComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
 	{
 		protected string m_sTableName;
 		private bool m_IsLoaded;
@@ -291,7 +296,7 @@ namespace Welririx.Core.Business
 		public Result CheckInDatabase()
 		{
 			if (IsLoaded || LoadByKey().IsSuccess && IsLoaded) return Result.Success;
-			return new Result(Result.NoDataFoundCode, ResultSeverity.Error, LoadLocalString("Component_ErrorRecordNotFound", m_sTableName));
+			return new Result(28015, ResultSeverity.Error, LoadLocalString("Component_ErrorRecordNotFound", m_sTableName));
 		}
 
 		private void Stamp(string column, object value)
@@ -405,6 +410,32 @@ namespace Welririx.Core.Business
 		#endregion
 
 		public void Dispose() { m_Children.Clear(); }
+
+		public XmlSchema GetSchema() { return null; }
+
+		/// <summary>Writes each column that is not null as an element of its name.</summary>
+		public void WriteXml(XmlWriter writer)
+		{
+			IComponentData data = UnderlyingDataStore;
+			foreach (string column in data.ColumnNames.Where(c => !data.IsNull(c)))
+			{
+				writer.WriteElementString(column, Convert.ToString(data.GetValue(column), System.Globalization.CultureInfo.InvariantCulture));
+			}
+		}
+
+		/// <summary>Reads the elements that WriteXml writes.</summary>
+		public void ReadXml(XmlReader reader)
+		{
+			IComponentData data = UnderlyingDataStore;
+			reader.ReadStartElement();
+			while (reader.IsStartElement())
+			{
+				string column = reader.Name;
+				data.SetValue(column, reader.ReadElementContentAsString());
+				data.SetDirty(column);
+			}
+			if (reader.NodeType == XmlNodeType.EndElement) reader.ReadEndElement();
+		}
 	}
 
 	public abstract class LinkComponent : Component, ILinkComponent
@@ -471,6 +502,13 @@ namespace Welririx.Core.Business
 			}
 			return Result.Success;
 		}
+	}
+
+	/// <summary>The rows of a code table.</summary>
+	public abstract class ComponentCodeCollection : ComponentCollection
+	{
+		protected ComponentCodeCollection() { }
+		protected ComponentCodeCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 
 	public abstract class LinkComponentCollection : ComponentCollection

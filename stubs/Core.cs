@@ -151,3 +151,13 @@ namespace Welririx.Core
 		public static DateTime GetDateToday() { return DateTime.Today; }
 	}
 }
+
+namespace Welririx.Core
+{
+	/// <summary>Result codes of the framework that the module tests for.</summary>
+	public static class ReturnCode
+	{
+		/// <summary>The child was created and not initialised (code 30).</summary>
+		public const long ComponentUpdated = 30;
+	}
+}

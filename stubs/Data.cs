@@ -467,6 +467,11 @@ namespace Welririx.Core.Data
 			List<string> columns = data.ColumnNames.Select(c => "\"" + c + "\" " + (data.GetColumnType(c) == typeof(int) ? "INTEGER" : data.GetColumnType(c) == typeof(double) ? "REAL" : "TEXT")).ToList();
 			if (schema.PrimaryKeyColl.Count > 0) columns.Add("PRIMARY KEY (" + string.Join(", ", schema.PrimaryKeyColl.Select(c => "\"" + c + "\"")) + ")");
 			Execute("CREATE TABLE IF NOT EXISTS \"" + schema.Name + "\" (" + string.Join(", ", columns) + ")");
+			if (schema.HasNullRec)
+			{
+				string key = schema.PrimaryKeyColl[0];
+				Execute("INSERT OR IGNORE INTO \"" + schema.Name + "\" (\"" + key + "\") VALUES (@p0)", data.GetColumnType(key) == typeof(int) ? (object)1 : " ");
+			}
 			s_Tables.Add(schema.Name);
 		}
 
@@ -495,9 +500,10 @@ namespace Welririx.Core.Data
 			return Query(sql, values, data.ColumnNames.ToDictionary(c => c, c => data.GetColumnType(c)));
 		}
 
+		/// <summary>The next free integer key; key 1 is kept for a table's null record.</summary>
 		public static int NextKey(string table, string column)
 		{
-			using (SqliteCommand command = Command("SELECT COALESCE(MAX(\"" + column + "\"), 0) + 1 FROM \"" + table + "\"", new object[0]))
+			using (SqliteCommand command = Command("SELECT MAX(COALESCE(MAX(\"" + column + "\"), 0), 1) + 1 FROM \"" + table + "\"", new object[0]))
 				return Convert.ToInt32(command.ExecuteScalar());
 		}
 

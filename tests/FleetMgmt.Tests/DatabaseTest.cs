@@ -20,6 +20,12 @@ namespace FleetMgmt.Tests
 			ServerApplication.Start("Data Source=" + m_Path + ";Pooling=False", "tester");
 		}
 
+		/// <summary>A component made by its moniker, as the application server makes it.</summary>
+		protected static T New<T>()
+		{
+			return (T)ServerApplication.NewComponent(typeof(T).FullName, null);
+		}
+
 		protected static DataTable Rows(string sql, params object[] values)
 		{
 			return Database.Query(sql, values, new Dictionary<string, Type>());

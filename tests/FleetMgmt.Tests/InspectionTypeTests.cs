@@ -62,7 +62,8 @@ namespace FleetMgmt.Tests
 		[Fact]
 		public void LookUpTypes_FillsCollectionAndFiltersExpired()
 		{
-			NewType("Open").Add();
+			FEQServiceInspectionType open = NewType("Open");
+			open.Add();
 			NewType("Expired", DateTime.Today.AddDays(-1)).Add();
 			NewType("Today", DateTime.Today).Add();
 			NewType("Later", DateTime.Today.AddYears(1)).Add();
@@ -76,7 +77,7 @@ namespace FleetMgmt.Tests
 			Assert.Equal(new[] { "Later", "Open", "Today" }, Names(current));
 			types.GetServiceInspTypes(false, out all);
 			Assert.Equal(new[] { "Expired", "Later", "Open", "Today" }, Names(all));
-			Assert.Equal("Open", all[1]);
+			Assert.Equal("Open", all[open.InspectionTypeKey]);
 		}
 
 		[Fact]
