@@ -130,4 +130,15 @@ namespace Welririx.AssetManagement.FleetMgmt
 	public interface IFEQServiceInspectionObservationCollection : IFEQServiceInspectionObservationCollectionBase { }
 
 	#endregion
+
+	#region FEQServiceInspection
+
+	public interface IFEQServiceInspectionBase : IComponent
+	{
+		int InspectionNumber { get; set; }
+	}
+
+	public interface IFEQServiceInspection : IFEQServiceInspectionBase { }
+
+	#endregion
 }

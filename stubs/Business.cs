@@ -138,6 +138,8 @@ namespace Welririx.Core.Business
 		private bool m_IsLoaded;
 		private bool m_LoadTried;
 		private readonly Dictionary<string, IComponent> m_Children = new Dictionary<string, IComponent>();
+		private Component m_Parent;
+		private string m_ParentProperty;
 
 		protected Component() { }
 		protected Component(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
@@ -182,7 +184,12 @@ namespace Welririx.Core.Business
 			{
 				data.SetValue(name, value);
 				data.SetDirty(name.ToUpper());
-				if (KeyColumns.Any(k => k.ColumnName == name.ToUpper())) IsLoaded = false;
+				InternalOnPropertyChanged(name, data.GetValue(name));
+				if (KeyColumns.Any(k => k.ColumnName == name.ToUpper()))
+				{
+					IsLoaded = false;
+					NotifyParent();
+				}
 			}
 			return Result.Success;
 		}
@@ -222,10 +229,29 @@ namespace Welririx.Core.Business
 			return args == null || args.Length == 0 ? key : key + ": " + string.Join(", ", args);
 		}
 
-		/// <summary>Change notification: nothing listens in this stand-in.</summary>
-		protected void InternalOnPropertyChanged(string name, object value) { }
-		/// <summary>Tells an owning collection of a key change: nothing listens in this stand-in.</summary>
-		protected void NotifyParent() { }
+		/// <summary>A change of a linking column lets go of a child that no longer matches it.</summary>
+		protected void InternalOnPropertyChanged(string name, object value)
+		{
+			foreach (KeyValuePair<string, IComponent> child in m_Children.ToList())
+			{
+				SchemaColumn link = Link(child.Key);
+				if (link != null && link.Name == name.ToUpper() && !Equals(child.Value.GetDataValue(link.FKeyColName), value)) m_Children.Remove(child.Key);
+			}
+		}
+
+		/// <summary>Tells the parent that holds this component as a child of its new key.</summary>
+		protected void NotifyParent()
+		{
+			SchemaColumn link = m_Parent == null ? null : m_Parent.Link(m_ParentProperty);
+			if (link == null) return;
+			object key = GetDataValue(link.FKeyColName);
+			IComponentData data = m_Parent.UnderlyingDataStore;
+			if (!Equals(data.GetValue(link.Name), key))
+			{
+				data.SetValue(link.Name, IsEmptyValue(key) ? null : key);
+				data.SetDirty(link.Name);
+			}
+		}
 
 		public object GetProvider() { return Database.Connection; }
 
@@ -253,7 +279,9 @@ namespace Welririx.Core.Business
 		{
 			foreach (DataColumn column in row.Table.Columns)
 			{
-				if (!UnderlyingDataStore.IsDirty(column.ColumnName)) UnderlyingDataStore.SetValue(column.ColumnName, row[column]);
+				if (UnderlyingDataStore.IsDirty(column.ColumnName)) continue;
+				UnderlyingDataStore.SetValue(column.ColumnName, row[column]);
+				InternalOnPropertyChanged(column.ColumnName, UnderlyingDataStore.GetValue(column.ColumnName));
 			}
 			m_IsLoaded = true;
 			ComponentStatus = ComponentProcessStatus.Loaded;
@@ -367,8 +395,7 @@ namespace Welririx.Core.Business
 
 		public Result RollBackTransaction(string name)
 		{
-			Database.Execute("ROLLBACK TO \"" + name + "\"");
-			Database.Execute("RELEASE \"" + name + "\"");
+			Database.RollBackTo(name);
 			return Result.Success;
 		}
 
@@ -376,17 +403,21 @@ namespace Welririx.Core.Business
 
 		#region Children
 
+		/// <summary>The column that links the child under propertyName (its CommonID), if any.</summary>
+		private SchemaColumn Link(string propertyName)
+		{
+			SchemaTable schema = Schema;
+			return schema == null ? null : schema.Columns.Values.FirstOrDefault(c => c.CommonID == propertyName && c.FKeyColName != null);
+		}
+
 		/// <summary>
-		/// The child under propertyName: cached while its key still matches the linking column, else
-		/// created by moniker and keyed from that column; code 30 then says it was not initialised.
+		/// The child under propertyName; where there is none yet, it is created by moniker and keyed
+		/// from the linking column, and code 30 says that it was not initialised.
 		/// </summary>
 		protected Result GetChild(string moniker, string propertyName, ref IComponent child, bool autoLoad)
 		{
-			SchemaTable schema = Schema;
-			SchemaColumn link = schema == null ? null : schema.Columns.Values.FirstOrDefault(c => c.CommonID == propertyName && c.FKeyColName != null);
-			object value = link == null ? null : UnderlyingDataStore.GetValue(link.Name);
 			IComponent cached;
-			if (m_Children.TryGetValue(propertyName, out cached) && (link == null || Equals(cached.GetDataValue(link.FKeyColName), value)))
+			if (m_Children.TryGetValue(propertyName, out cached))
 			{
 				child = cached;
 				return Result.Success;
@@ -394,8 +425,9 @@ namespace Welririx.Core.Business
 			child = ServerApplication.NewComponent(moniker, this, UserInfo) as IComponent;
 			if (child == null) return new Result(31, ResultSeverity.Error, LoadLocalString("Component_ErrorNoClass", moniker));
 			((Component)child).AutoLoad = autoLoad;
-			if (link != null) child.SetDataValue(link.FKeyColName, value);
-			m_Children[propertyName] = child;
+			SchemaColumn link = Link(propertyName);
+			if (link != null && !UnderlyingDataStore.IsNull(link.Name)) child.SetDataValue(link.FKeyColName, UnderlyingDataStore.GetValue(link.Name));
+			SetChild(moniker, propertyName, child);
 			return new Result(30, ResultSeverity.Information, LoadLocalString("Component_ChildNotInitialised", propertyName));
 		}
 
@@ -404,7 +436,15 @@ namespace Welririx.Core.Business
 			return GetChild(moniker, propertyName, ref child, true);
 		}
 
-		protected void SetChild(string moniker, string propertyName, IComponent child) { m_Children[propertyName] = child; }
+		protected void SetChild(string moniker, string propertyName, IComponent child)
+		{
+			m_Children[propertyName] = child;
+			if (child is Component)
+			{
+				((Component)child).m_Parent = this;
+				((Component)child).m_ParentProperty = propertyName;
+			}
+		}
 		protected void RemoveChild(string moniker, string propertyName) { m_Children.Remove(propertyName); }
 
 		#endregion

@@ -461,6 +461,14 @@ namespace Welririx.Core.Data
 			return table;
 		}
 
+		/// <summary>Undoes all since the savepoint, tables made since included, and ends it.</summary>
+		public static void RollBackTo(string savepoint)
+		{
+			Execute("ROLLBACK TO \"" + savepoint + "\"");
+			Execute("RELEASE \"" + savepoint + "\"");
+			s_Tables.Clear();
+		}
+
 		public static void EnsureTable(SchemaTable schema, IComponentData data)
 		{
 			if (s_Tables.Contains(schema.Name)) return;

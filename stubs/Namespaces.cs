@@ -3,7 +3,6 @@
 namespace Welririx.Common { internal class NamespaceMarker { } }
 namespace Welririx.Core.Config { internal class NamespaceMarker { } }
 namespace Welririx.Core.Data.Properties { internal class NamespaceMarker { } }
-namespace Welririx.Core.Person { internal class NamespaceMarker { } }
 namespace Welririx.Core.Person.Attributes { internal class NamespaceMarker { } }
 namespace Welririx.Foundation.Common { internal class NamespaceMarker { } }
 namespace Welririx.Foundation.Common.Attributes.Structure { internal class NamespaceMarker { } }
@@ -29,3 +28,12 @@ namespace Welririx.Core.SystemInfo { internal class NamespaceMarker { } }
 namespace Welririx.Core.UserSession { internal class NamespaceMarker { } }
 namespace Welririx.Core.Utility { internal class NamespaceMarker { } }
 namespace Welririx.Core.XmlSerializer { internal class NamespaceMarker { } }
+namespace Welririx.AssetManagement.WorkFlow { internal class NamespaceMarker { } }
+namespace Welririx.Common.Validation { internal class NamespaceMarker { } }
+namespace Welririx.Core.Business.Rules { internal class NamespaceMarker { } }
+namespace Welririx.Core.Business.Searching { internal class NamespaceMarker { } }
+namespace Welririx.Core.Expressions { internal class NamespaceMarker { } }
+namespace Welririx.Core.Transport { internal class NamespaceMarker { } }
+namespace Welririx.Data { internal class NamespaceMarker { } }
+namespace Welririx.Resources { internal class NamespaceMarker { } }
+namespace Welririx.Util.SystemCodes { internal class NamespaceMarker { } }

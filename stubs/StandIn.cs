@@ -27,6 +27,7 @@ namespace Welririx.Core.Business
 	/// <summary>A component of another module: its table, key and CommonIDs are given by its class.</summary>
 	public abstract class StandInComponent<T> : Component where T : StandInData<T>, new()
 	{
+		private static readonly Dictionary<string, SchemaTable> s_Schemas = new Dictionary<string, SchemaTable>();
 		protected readonly T Data = new T();
 
 		protected StandInComponent()
@@ -45,6 +46,14 @@ namespace Welririx.Core.Business
 			return Data.GetValue(column);
 		}
 
+		/// <summary>The child under property, keyed from its linking column.</summary>
+		protected TChild Child<TChild>(string moniker, string property)
+		{
+			IComponent child = null;
+			GetChild(moniker, property, ref child, true);
+			return (TChild)child;
+		}
+
 		protected void Set(string column, object value)
 		{
 			if (CanAutoLoad(column)) LoadByKey();
@@ -56,6 +65,16 @@ namespace Welririx.Core.Business
 		/// "COL=CommonID>ProductFamily.Component.KEYCOL" for a linkage); the first column is the key.
 		/// </summary>
 		protected static SchemaTable Describe(string table, string productFamily, string commonId, Type component, bool hasNullRec, params string[] commonIds)
+		{
+			SchemaTable schema;
+			lock (s_Schemas)
+			{
+				if (!s_Schemas.TryGetValue(table, out schema)) s_Schemas[table] = schema = NewSchema(table, productFamily, commonId, component, hasNullRec, commonIds);
+			}
+			return schema;
+		}
+
+		private static SchemaTable NewSchema(string table, string productFamily, string commonId, Type component, bool hasNullRec, string[] commonIds)
 		{
 			SchemaTable schema = new SchemaTable { Name = table, ProductFamily = productFamily, CommonID = commonId, Moniker = component.FullName, HasNullRec = hasNullRec };
 			foreach (string pair in commonIds)
