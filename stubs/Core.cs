@@ -60,7 +60,6 @@ namespace Welririx.Core
 
 		public bool IsSuccess { get { return m_Messages.All(m => m.Severity < ResultSeverity.Error); } }
 		public bool IsNoDataFound { get { return m_Messages.Any(m => m.Code == NoDataFoundCode); } }
-		public int Count { get { return m_Messages.Count; } }
 
 		/// <summary>The entry at index; an empty entry (code 0) past the end, so result[0] always reads.</summary>
 		public ResultMessage this[int index]
