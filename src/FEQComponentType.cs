@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				oTable.Owner = "AssetManagement_FleetMgmt";
 				oTable.CommonID = "FEQComponentType";
 				oTable.ProductFamily = "AssetManagement.FleetMgmt";
-				oTable.HasNullRec = false;
+				oTable.HasNullRec = true;
 				oTable.Moniker = "Welririx.AssetManagement.FleetMgmt.FEQComponentType";
 				oTable.TableType = TableType.Table;
 				#region Column definitions

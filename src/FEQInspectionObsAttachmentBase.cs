@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.FleetMgmt
                     _fEQInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 }
 
-                oResult = this.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", out oReturnedComponent, true);
+                oResult = this.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oReturnedComponent, true);
                 
 				if(oResult[0].Code == 30)
                 {
@@ -192,7 +192,7 @@ namespace Welririx.AssetManagement.FleetMgmt
                     _fEQInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
                 }
 
-                oResult = this.GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionObservation", "Observation", out oReturnedComponent, true);
+                oResult = this.GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionObservation", "Observation", ref oReturnedComponent, true);
                 
 				if(oResult[0].Code == 30)
                 {

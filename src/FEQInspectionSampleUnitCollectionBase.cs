@@ -2,6 +2,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 {
 	using System;
 	using System.ComponentModel;
+	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;

@@ -282,7 +282,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					_fEQServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 					_fEQServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				}
-				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQComponentType", "ComponentType", out oComponent);
+				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQComponentType", "ComponentType", ref oComponent);
 				if (sResult[0].Code == 30L)
 					((FEQComponentType)oComponent).Code = _fEQServiceInspectionObservationBaseData.COMPONENTTYPE;
 				else if(oComponent != null)
@@ -363,7 +363,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 			get
 			{
 				IComponent oComponent = null;
-				Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQInspectionObsAttachmentCollection", "InspectionAttachments", out oComponent );
+				Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQInspectionObsAttachmentCollection", "InspectionAttachments", ref oComponent );
 				if (result[0].Code == 30L)
 					((IFEQInspectionObsAttachmentCollectionBase)oComponent).Observation = _fEQServiceInspectionObservationBaseData.OBSKEY;
 				return (IFEQInspectionObsAttachmentCollection)oComponent;
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					_fEQServiceInspectionObservationBaseData.INSPKEY = 1; 
 					_fEQServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}
-				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspection", "InspectionKey", out oComponent, true);
+				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspection", "InspectionKey", ref oComponent, true);
 				if (sResult[0].Code == 30L)
 					((FEQServiceInspectionBase)oComponent).InspectionNumber = _fEQServiceInspectionObservationBaseData.INSPKEY;
 				else if(oComponent != null)
@@ -551,7 +551,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					_fEQServiceInspectionObservationBaseData.OBKEY = 1; 
 					_fEQServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}
-				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObservation", "ObservationDefinition", out oComponent, true);
+				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObservation", "ObservationDefinition", ref oComponent, true);
 				if (sResult[0].Code == 30L)
 					((FEQServiceInspectionTypeObservationBase)oComponent).ObservationDefinitionKey = _fEQServiceInspectionObservationBaseData.OBKEY;
 				else if(oComponent != null)
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					_fEQServiceInspectionObservationBaseData.OBSEVKEY = 1; 
 					_fEQServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				}
-				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObSeverity", "ObservationSeverity", out oComponent, true);
+				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObSeverity", "ObservationSeverity", ref oComponent, true);
 				if (sResult[0].Code == 30L)
 					((FEQServiceInspectionTypeObSeverityBase)oComponent).ObservationSeverityKey = _fEQServiceInspectionObservationBaseData.OBSEVKEY;
 				else if(oComponent != null)
@@ -915,7 +915,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					_fEQServiceInspectionObservationBaseData.SAMPLEUNIT = 1; 
 					_fEQServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}
-				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQInspectionSampleUnit", "SampleUnit", out oComponent, true);
+				sResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQInspectionSampleUnit", "SampleUnit", ref oComponent, true);
 				if (sResult[0].Code == 30L)
 					((FEQInspectionSampleUnitBase)oComponent).InspectionSampleUnitKey = _fEQServiceInspectionObservationBaseData.SAMPLEUNIT;
 				else if(oComponent != null)
@@ -1078,7 +1078,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					_fEQServiceInspectionObservationBaseData.HISTKEY = 1; 
 					_fEQServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}
-				sResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oComponent, true);
+				sResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComponent, true);
 				if (sResult[0].Code == 30L)
 					((Welririx.WorkManagement.WorkOrderBase)oComponent).WorkOrderNumber = _fEQServiceInspectionObservationBaseData.HISTKEY;
 				else if(oComponent != null)
@@ -1798,7 +1798,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 						{
 							_fEQServiceInspectionObservationBaseData.SetDirty("COMMENTS_SEARCH");
 							_fEQServiceInspectionObservationBaseData.COMMENTS_SEARCH = (string)value;
-							InternalOnPropertyChanged("COMMENTS", _fEQServiceInspectionObservationBaseData.COMMENTS);
+							InternalOnPropertyChanged("COMMENTS_SEARCH", _fEQServiceInspectionObservationBaseData.COMMENTS_SEARCH);
 						}
 						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 							_fEQServiceInspectionObservationBaseData.SetNull("COMMENTS_SEARCH");

@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 		/// <summary>
 		/// Gets or sets the object that contains all of the underlying data
 		/// </summary>
-		[ClientVisibility(VisibilityLevel.EntireComponent)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.EntireComponent)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				oTable.Owner = "AssetManagement_FleetMgmt";
 				oTable.CommonID = "FEQServiceInspectionTypeObSeverity";
 				oTable.ProductFamily = "AssetManagement.FleetMgmt";
-				oTable.HasNullRec = false;
+				oTable.HasNullRec = true;
 				oTable.Moniker = "Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionTypeObSeverity";
 				oTable.TableType = TableType.Table;
 				#region Column definitions

@@ -122,6 +122,13 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 	#region FEQServiceInspectionObservation
 
+	public interface IFEQServiceInspectionObservationBase : IComponent
+	{
+		int ObservationKey { get; set; }
+	}
+
+	public interface IFEQServiceInspectionObservation : IFEQServiceInspectionObservationBase { }
+
 	public interface IFEQServiceInspectionObservationCollectionBase : IComponentCollection
 	{
 		int ObservationDefinition { get; set; }
@@ -139,6 +146,37 @@ namespace Welririx.AssetManagement.FleetMgmt
 	}
 
 	public interface IFEQServiceInspection : IFEQServiceInspectionBase { }
+
+	#endregion
+
+	#region FEQInspectionSampleUnit
+
+	public interface IFEQInspectionSampleUnit : IComponent { }
+	public interface IFEQInspectionSampleUnitCollectionBase : IComponentCollection { }
+	public interface IFEQInspectionSampleUnitCollection : IFEQInspectionSampleUnitCollectionBase { }
+
+	#endregion
+
+	#region FEQServiceInspectionAttachment
+
+	public interface IFEQServiceInspectionAttachmentBase : ILinkComponent { }
+	public interface IFEQServiceInspectionAttachment : IFEQServiceInspectionAttachmentBase { }
+	public interface IFEQServiceInspectionAttachmentCollectionBase : IComponentCollection { }
+	public interface IFEQServiceInspectionAttachmentCollection : IFEQServiceInspectionAttachmentCollectionBase { }
+
+	#endregion
+
+	#region FEQInspectionObsAttachment
+
+	public interface IFEQInspectionObsAttachmentBase : ILinkComponent { }
+	public interface IFEQInspectionObsAttachment : IFEQInspectionObsAttachmentBase { }
+
+	public interface IFEQInspectionObsAttachmentCollectionBase : IComponentCollection
+	{
+		int Observation { get; set; }
+	}
+
+	public interface IFEQInspectionObsAttachmentCollection : IFEQInspectionObsAttachmentCollectionBase { }
 
 	#endregion
 }

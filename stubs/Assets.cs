@@ -225,6 +225,27 @@ namespace Welririx.AssetManagement
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
+	/// <summary>The asset module's rules for inspection observations.</summary>
+	public static class AssetInspectionCommon
+	{
+		/// <summary>
+		/// The distance engine is not rebuilt: an observation whose end distance (DISTTO) lies before
+		/// its start distance (DISTFROM) is refused; otherwise its relative distances are set from
+		/// the distances given, a missing end being taken as the start.
+		/// </summary>
+		public static Result ValidateAndCalculateObservationDistances(object observation)
+		{
+			IComponent component = (IComponent)observation;
+			object from = component.GetDataValue("DISTFROM"), to = component.GetDataValue("DISTTO");
+			if (Component.IsEmptyValue(from)) return Result.Success;
+			if (Component.IsEmptyValue(to)) to = from;
+			if ((double)to < (double)from)
+				return new Result(28012, ResultSeverity.Error, "The end distance " + to + " lies before the start distance " + from);
+			Result result = component.SetDataValue("RELDISTFR", from);
+			return result + component.SetDataValue("RELDISTTO", to);
+		}
+	}
+
 	/// <summary>The asset module's service-inspection utilities.</summary>
 	public static class AssetServiceInspectionUtils
 	{

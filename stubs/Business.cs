@@ -1,12 +1,13 @@
 // Stand-in for the framework's Welririx.Core.Business: the component, link component and collection
 // bases that the module's generated classes derive from, their data store, children, named
-// transactions and persistence (through Welririx.Core.Data.Database on SQLite).
+// transactions and persistence (through Welririx.Core.Data.SqliteDatabase on SQLite).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -107,7 +108,7 @@ namespace Welririx.Core.Business
 			FieldInfo f = Field(column);
 			if (f == null) return;
 			bool isNull = value == null || value is DBNull;
-			f.SetValue(this, isNull ? DefaultFor(f.FieldType) : Database.FromDb(value, f.FieldType));
+			f.SetValue(this, isNull ? DefaultFor(f.FieldType) : SqliteDatabase.FromDb(value, f.FieldType));
 			if (isNull) SetNull(column); else SetNotNull(column);
 		}
 
@@ -142,7 +143,7 @@ namespace Welririx.Core.Business
 		private string m_ParentProperty;
 
 		protected Component() { }
-		protected Component(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
+		protected Component(SerializationInfo info, StreamingContext context) { }
 
 		public List<DBRef> KeyColumns { get; } = new List<DBRef>();
 		public List<DBRef> IDColumns { get; } = new List<DBRef>();
@@ -253,7 +254,7 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		public object GetProvider() { return Database.Connection; }
+		public object GetProvider() { return SqliteDatabase.Connection; }
 
 		#region Persistence
 
@@ -267,9 +268,9 @@ namespace Welririx.Core.Business
 			return AutoLoad && !IsLoaded && !m_LoadTried && KeysSet && !UnderlyingDataStore.IsDirty(name);
 		}
 
-		private Database.Where KeyWhere(IEnumerable<DBRef> columns)
+		private SqliteDatabase.Where KeyWhere(IEnumerable<DBRef> columns)
 		{
-			Database.Where where = new Database.Where();
+			SqliteDatabase.Where where = new SqliteDatabase.Where();
 			foreach (DBRef key in columns) where.Equal(key.ColumnName, UnderlyingDataStore.GetValue(key.ColumnName));
 			return where;
 		}
@@ -287,10 +288,10 @@ namespace Welririx.Core.Business
 			ComponentStatus = ComponentProcessStatus.Loaded;
 		}
 
-		private Result LoadWhere(Database.Where where)
+		private Result LoadWhere(SqliteDatabase.Where where)
 		{
 			m_LoadTried = true;
-			DataTable rows = Database.Select(Schema, UnderlyingDataStore, where);
+			DataTable rows = SqliteDatabase.Select(Schema, UnderlyingDataStore, where);
 			if (rows.Rows.Count == 0) return Result.NoDataFound;
 			Fill(rows.Rows[0]);
 			return Result.Success;
@@ -346,18 +347,18 @@ namespace Welririx.Core.Business
 			Result result = RunChecks();
 			if (!result.IsSuccess) return result;
 			IComponentData data = UnderlyingDataStore;
-			Database.EnsureTable(Schema, data);
+			SqliteDatabase.EnsureTable(Schema, data);
 			if (KeyColumns.Count == 1 && data.GetColumnType(KeyColumns[0].ColumnName) == typeof(int)
 				&& (data.IsNull(KeyColumns[0].ColumnName) || IsEmptyValue(data.GetValue(KeyColumns[0].ColumnName))))
 			{
-				data.SetValue(KeyColumns[0].ColumnName, Database.NextKey(m_sTableName, KeyColumns[0].ColumnName));
+				data.SetValue(KeyColumns[0].ColumnName, SqliteDatabase.NextKey(m_sTableName, KeyColumns[0].ColumnName));
 			}
-			DateTime now = Database.Now;
+			DateTime now = SqliteDatabase.Now;
 			Stamp("ADDBY", UserName);
 			Stamp("ADDDTTM", now);
 			Stamp("MODBY", UserName);
 			Stamp("MODDTTM", now);
-			Database.Insert(m_sTableName, data);
+			SqliteDatabase.Insert(m_sTableName, data);
 			data.ClearDirty();
 			m_IsLoaded = true;
 			IsValid = true;
@@ -370,12 +371,12 @@ namespace Welririx.Core.Business
 			Result result = RunChecks();
 			if (!result.IsSuccess) return result;
 			IComponentData data = UnderlyingDataStore;
-			Database.EnsureTable(Schema, data);
+			SqliteDatabase.EnsureTable(Schema, data);
 			Stamp("MODBY", UserName);
-			Stamp("MODDTTM", Database.Now);
+			Stamp("MODDTTM", SqliteDatabase.Now);
 			List<string> columns = data.ColumnNames.Where(c => data.IsDirty(c) || c == "MODBY" || c == "MODDTTM")
 				.Where(c => !KeyColumns.Any(k => k.ColumnName == c)).ToList();
-			if (Database.Update(m_sTableName, data, columns, KeyWhere(KeyColumns)) == 0) return result + Result.NoDataFound;
+			if (SqliteDatabase.Update(m_sTableName, data, columns, KeyWhere(KeyColumns)) == 0) return result + Result.NoDataFound;
 			data.ClearDirty();
 			IsValid = true;
 			return result;
@@ -383,19 +384,19 @@ namespace Welririx.Core.Business
 
 		protected Result DeleteInternal()
 		{
-			Database.EnsureTable(Schema, UnderlyingDataStore);
-			if (Database.Delete(m_sTableName, KeyWhere(KeyColumns)) == 0) return Result.NoDataFound;
+			SqliteDatabase.EnsureTable(Schema, UnderlyingDataStore);
+			if (SqliteDatabase.Delete(m_sTableName, KeyWhere(KeyColumns)) == 0) return Result.NoDataFound;
 			m_IsLoaded = false;
 			ComponentStatus = ComponentProcessStatus.New;
 			return Result.Success;
 		}
 
-		public Result BeginTransaction(string name) { Database.Execute("SAVEPOINT \"" + name + "\""); return Result.Success; }
-		public Result CommitTransaction(string name) { Database.Execute("RELEASE \"" + name + "\""); return Result.Success; }
+		public Result BeginTransaction(string name) { SqliteDatabase.Execute("SAVEPOINT \"" + name + "\""); return Result.Success; }
+		public Result CommitTransaction(string name) { SqliteDatabase.Execute("RELEASE \"" + name + "\""); return Result.Success; }
 
 		public Result RollBackTransaction(string name)
 		{
-			Database.RollBackTo(name);
+			SqliteDatabase.RollBackTo(name);
 			return Result.Success;
 		}
 
@@ -459,7 +460,7 @@ namespace Welririx.Core.Business
 			IComponentData data = UnderlyingDataStore;
 			foreach (string column in data.ColumnNames.Where(c => !data.IsNull(c)))
 			{
-				writer.WriteElementString(column, Convert.ToString(data.GetValue(column), System.Globalization.CultureInfo.InvariantCulture));
+				writer.WriteElementString(column, Convert.ToString(data.GetValue(column), global::System.Globalization.CultureInfo.InvariantCulture));
 			}
 		}
 
@@ -481,7 +482,7 @@ namespace Welririx.Core.Business
 	public abstract class LinkComponent : Component, ILinkComponent
 	{
 		protected LinkComponent() { }
-		protected LinkComponent(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+		protected LinkComponent(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	/// <summary>A set of rows of ChildMoniker's table; the collection's own data store holds the filter.</summary>
@@ -490,7 +491,7 @@ namespace Welririx.Core.Business
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 
 		protected ComponentCollection() { AutoLoad = false; }
-		protected ComponentCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : this() { }
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : this() { }
 
 		protected virtual string ChildMoniker { get { return null; } }
 
@@ -509,9 +510,9 @@ namespace Welririx.Core.Business
 		public override Result Load()
 		{
 			IComponentData data = UnderlyingDataStore;
-			Database.Where where = new Database.Where();
+			SqliteDatabase.Where where = new SqliteDatabase.Where();
 			foreach (string column in data.ColumnNames.Where(c => !data.IsNull(c))) where.Equal(column, data.GetValue(column));
-			return FillItems(Database.Select(Schema, data, where));
+			return FillItems(SqliteDatabase.Select(Schema, data, where));
 		}
 
 		/// <summary>Loads the rows that the where (CommonID paths) selects.</summary>
@@ -548,12 +549,12 @@ namespace Welririx.Core.Business
 	public abstract class ComponentCodeCollection : ComponentCollection
 	{
 		protected ComponentCodeCollection() { }
-		protected ComponentCodeCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+		protected ComponentCodeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 
 	public abstract class LinkComponentCollection : ComponentCollection
 	{
 		protected LinkComponentCollection() { }
-		protected LinkComponentCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+		protected LinkComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

@@ -2,6 +2,7 @@
 // (component factory, clock, schema loader, events). Only what the module calls.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -53,7 +54,7 @@ namespace Welririx.Core
 
 		public Result() { }
 		public Result(long code, ResultSeverity severity, string message) { m_Messages.Add(new ResultMessage(code, severity, message)); }
-		public Result(long code, ResultSeverity severity, System.Exception ex) : this(code, severity, ex.Message) { }
+		public Result(long code, ResultSeverity severity, Exception ex) : this(code, severity, ex.Message) { }
 
 		public static Result Success { get { return new Result(); } }
 		public static Result NoDataFound { get { return new Result(NoDataFoundCode, ResultSeverity.Warning, "No data found"); } }
@@ -95,6 +96,9 @@ namespace Welririx.Core
 	{
 		public string UserName;
 		public UserInfo(string userName) { UserName = userName; }
+
+		/// <summary>The user's stored preferences.</summary>
+		public Prefs.UserPreferences Preferences { get { return new Prefs.ObjectPreferences(UserName); } }
 	}
 
 	/// <summary>The application server: database, user, component factory and clock.</summary>
@@ -114,8 +118,8 @@ namespace Welririx.Core
 				AssemblyName name = AssemblyName.GetAssemblyName(file);
 				if (!AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetName().Name == name.Name)) Assembly.Load(name);
 			}
-			Database.Open(connectionString ?? Environment.GetEnvironmentVariable("FLEETMGMT_DB") ?? "Data Source=fleet.db");
-			DefaultUser = new UserInfo(userName ?? Environment.UserName);
+			SqliteDatabase.Open(connectionString ?? global::System.Environment.GetEnvironmentVariable("FLEETMGMT_DB") ?? "Data Source=fleet.db");
+			DefaultUser = new UserInfo(userName ?? global::System.Environment.UserName);
 		}
 
 		/// <summary>Creates the component whose class has the moniker as full name; null where there is none.</summary>
@@ -158,5 +162,43 @@ namespace Welririx.Core
 	{
 		/// <summary>The child was created and not initialised (code 30).</summary>
 		public const long ComponentUpdated = 30;
+	}
+}
+
+namespace Welririx.Core.Prefs
+{
+	/// <summary>A user's preferences, kept per user in the USERPREFS table.</summary>
+	public class UserPreferences
+	{
+		protected readonly string m_UserName;
+
+		public UserPreferences(string userName) { m_UserName = userName; }
+
+		protected static void EnsureTable()
+		{
+			SqliteDatabase.Execute("CREATE TABLE IF NOT EXISTS USERPREFS (USERNAME TEXT, PREFPATH TEXT, PREFVALUE TEXT, PRIMARY KEY (USERNAME, PREFPATH))");
+		}
+	}
+
+	/// <summary>Preferences found by a path of keys, such as ("Welririx8", "ShortUnitPreferences").</summary>
+	public class ObjectPreferences : UserPreferences
+	{
+		public ObjectPreferences(string userName) : base(userName) { }
+
+		/// <summary>The value stored under the path; null where there is none.</summary>
+		public object Get(params string[] keys)
+		{
+			EnsureTable();
+			DataTable rows = SqliteDatabase.Query("SELECT PREFVALUE FROM USERPREFS WHERE USERNAME = @p0 AND PREFPATH = @p1",
+				new object[] { m_UserName, string.Join("/", keys) }, new Dictionary<string, Type>());
+			return rows.Rows.Count == 0 ? null : rows.Rows[0][0];
+		}
+
+		/// <summary>Stores the value under the path.</summary>
+		public void Set(object value, params string[] keys)
+		{
+			EnsureTable();
+			SqliteDatabase.Execute("INSERT OR REPLACE INTO USERPREFS (USERNAME, PREFPATH, PREFVALUE) VALUES (@p0, @p1, @p2)", m_UserName, string.Join("/", keys), value);
+		}
 	}
 }

@@ -284,7 +284,7 @@ namespace Welririx.Core.Data
 		{
 			SchemaRegistry.Entry entry = SchemaRegistry.Find(commonId);
 			if (entry == null) throw new ArgumentException("Unknown component " + commonId);
-			Database.EnsureTable(entry.Schema, entry.Data);
+			SqliteDatabase.EnsureTable(entry.Schema, entry.Data);
 			return entry;
 		}
 
@@ -375,12 +375,12 @@ namespace Welririx.Core.Data
 			string condition = Clause(where, Concatinator.And);
 			string sql = "SELECT " + string.Join(", ", columns) + " FROM \"" + m_Root.Schema.Name + "\" t0" + string.Concat(m_Joins)
 				+ (condition.Length > 0 ? " WHERE " + condition : "");
-			return Database.Query(sql, m_Values, types);
+			return SqliteDatabase.Query(sql, m_Values, types);
 		}
 	}
 
 	/// <summary>The SQLite database the server was started on; tables are made from the components' schemas.</summary>
-	public static class Database
+	public static class SqliteDatabase
 	{
 		private const string DateFormat = "yyyy-MM-dd HH:mm:ss";
 		private static SqliteConnection s_Connection;

@@ -23,17 +23,17 @@ namespace FleetMgmt.Tests
 		/// <summary>A component made by its moniker, as the application server makes it.</summary>
 		protected static T New<T>()
 		{
-			return (T)ServerApplication.NewComponent(typeof(T).FullName, null);
+			return (T)ServerApplication.NewComponent(typeof(T).FullName, ServerApplication.DefaultUser);
 		}
 
 		protected static DataTable Rows(string sql, params object[] values)
 		{
-			return Database.Query(sql, values, new Dictionary<string, Type>());
+			return SqliteDatabase.Query(sql, values, new Dictionary<string, Type>());
 		}
 
 		public void Dispose()
 		{
-			Database.Connection.Dispose();
+			SqliteDatabase.Connection.Dispose();
 			File.Delete(m_Path);
 		}
 	}
