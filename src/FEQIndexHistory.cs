@@ -191,6 +191,7 @@ namespace Welririx.AssetManagement.FleetMgmt
     using System.CodeDom.Compiler;
     using System.Collections;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     using System.Data;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

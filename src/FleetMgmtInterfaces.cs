@@ -179,4 +179,20 @@ namespace Welririx.AssetManagement.FleetMgmt
 	public interface IFEQInspectionObsAttachmentCollection : IFEQInspectionObsAttachmentCollectionBase { }
 
 	#endregion
+
+	#region FEQLinkComponent
+
+	public interface IFEQLinkComponentBase : ILinkComponent { }
+	public interface IFEQLinkComponent : IFEQLinkComponentBase { }
+
+	#endregion
+
+	#region FEQIndexHistory
+
+	public interface IFEQIndexHistoryBase : ILinkComponent { }
+	public interface IFEQIndexHistory : IFEQIndexHistoryBase { }
+	public interface IFEQIndexHistoryCollectionBase : IComponentCollection { }
+	public interface IFEQIndexHistoryCollection : IFEQIndexHistoryCollectionBase { }
+
+	#endregion
 }

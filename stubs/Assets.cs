@@ -51,6 +51,14 @@ namespace Welririx.AssetManagement
 
 		public int AssetKey { get { return Data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
 
+		/// <summary>The collection of that moniker, set to hold this asset's service inspections.</summary>
+		protected IComponentCollection Inspections(string collectionMoniker)
+		{
+			IComponentCollection inspections = (IComponentCollection)ServerApplication.NewComponent(collectionMoniker, this, UserInfo);
+			inspections.SetDataValue("COMPKEY", AssetKey);
+			return inspections;
+		}
+
 		public IAssetType AssetType
 		{
 			get
@@ -256,6 +264,25 @@ namespace Welririx.AssetManagement
 		public static Result UpdateInspectionSchedules(IAssetServiceInspectionCommon inspection)
 		{
 			return inspection.CheckInDatabase();
+		}
+	}
+}
+
+namespace Welririx.AssetManagement.Fleet
+{
+	public interface IFleetEquipment : IAsset
+	{
+		IComponentCollection ServiceInspections { get; }
+	}
+
+	/// <summary>An asset of the fleet module's equipment; its service inspections are the FEQ ones of the asset.</summary>
+	public class FleetEquipment : Asset, IFleetEquipment
+	{
+		private IComponentCollection m_ServiceInspections;
+
+		public IComponentCollection ServiceInspections
+		{
+			get { return m_ServiceInspections ?? (m_ServiceInspections = Inspections("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionCollection")); }
 		}
 	}
 }

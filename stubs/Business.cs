@@ -342,7 +342,7 @@ namespace Welririx.Core.Business
 
 		private string UserName { get { UserInfo user = UserInfo ?? ServerApplication.DefaultUser; return user == null ? null : user.UserName; } }
 
-		protected Result AddInternal()
+		protected internal Result AddInternal()
 		{
 			Result result = RunChecks();
 			if (!result.IsSuccess) return result;

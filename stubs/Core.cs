@@ -149,6 +149,27 @@ namespace Welririx.Core
 
 		public static SchemaLoader GetSchemaLoader(object provider) { return new SchemaLoader(); }
 
+		private static readonly Dictionary<int, Func<UserInfo, object[], object>> s_EventHandlers = new Dictionary<int, Func<UserInfo, object[], object>>();
+
+		/// <summary>Registers the handler that InvokeSpecificEvent runs for the key.</summary>
+		public static void RegisterEventHandler(int handlerKey, Func<UserInfo, object[], object> handler)
+		{
+			s_EventHandlers[handlerKey] = handler;
+		}
+
+		/// <summary>
+		/// The rule engine is not rebuilt: runs the handler registered under the key with the
+		/// arguments given and hands back its output; an error for a key with none.
+		/// </summary>
+		public static Result InvokeSpecificEvent(int handlerKey, UserInfo userInfo, ref object output, params object[] args)
+		{
+			Func<UserInfo, object[], object> handler;
+			if (!s_EventHandlers.TryGetValue(handlerKey, out handler))
+				return new Result(28020, ResultSeverity.Error, "No event handler is registered under " + handlerKey);
+			output = handler(userInfo, args);
+			return Result.Success;
+		}
+
 		public static DateTime GetDateNow() { return DateTime.Now; }
 
 		public static DateTime GetDateToday() { return DateTime.Today; }
