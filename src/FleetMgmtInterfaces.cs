@@ -195,4 +195,131 @@ namespace Welririx.AssetManagement.FleetMgmt
 	public interface IFEQIndexHistoryCollection : IFEQIndexHistoryCollectionBase { }
 
 	#endregion
+
+	#region VEHServiceInspectionType
+
+	public interface IVEHServiceInspectionTypeBase : IComponent
+	{
+		int InspectionTypeKey { get; set; }
+		string InspectionType { get; set; }
+		DateTime ExpireDate { get; set; }
+		string ObservationSetting { get; set; }
+		string UsesComponents { get; set; }
+	}
+
+	public interface IVEHServiceInspectionType : IVEHServiceInspectionTypeBase { }
+
+	public interface IVEHServiceInspectionTypeCollectionBase : IComponentCollection
+	{
+		int InspectionTypeKey { get; set; }
+	}
+
+	public interface IVEHServiceInspectionTypeCollection : IVEHServiceInspectionTypeCollectionBase
+	{
+		Result GetServiceInspTypes();
+	}
+
+	#endregion
+
+	#region VEHComponentType
+
+	public interface IVEHComponentType : IComponentCode { }
+	public interface IVEHComponentTypeCollectionBase : IComponentCollection { }
+	public interface IVEHComponentTypeCollection : IVEHComponentTypeCollectionBase { }
+
+	#endregion
+
+	#region VEHServiceInspectionTypeComp
+
+	public interface IVEHServiceInspectionTypeCompBase : ILinkComponent
+	{
+		IVEHComponentType ComponentType { get; set; }
+		IVEHServiceInspectionType InspectionType { get; set; }
+	}
+
+	public interface IVEHServiceInspectionTypeComp : IVEHServiceInspectionTypeCompBase { }
+	public interface IVEHServiceInspectionTypeCompCollectionBase : IComponentCollection { }
+	public interface IVEHServiceInspectionTypeCompCollection : IVEHServiceInspectionTypeCompCollectionBase { }
+
+	#endregion
+
+	#region VEHServiceInspectionDetail
+
+	public interface IVEHServiceInspectionDetailBase : IComponent
+	{
+		int ServiceInspDetailKey { get; set; }
+	}
+
+	public interface IVEHServiceInspectionDetail : IVEHServiceInspectionDetailBase { }
+	public interface IVEHServiceInspectionDetailCollectionBase : IComponentCollection { }
+	public interface IVEHServiceInspectionDetailCollection : IVEHServiceInspectionDetailCollectionBase { }
+
+	#endregion
+
+	#region VEHServiceInspectionTypeDetail
+
+	public interface IVEHServiceInspectionTypeDetailBase : ILinkComponent { }
+	public interface IVEHServiceInspectionTypeDetail : IVEHServiceInspectionTypeDetailBase { }
+	public interface IVEHServiceInspectionTypeDetailCollectionBase : IComponentCollection { }
+	public interface IVEHServiceInspectionTypeDetailCollection : IVEHServiceInspectionTypeDetailCollectionBase { }
+
+	#endregion
+
+	#region VEHServiceInspectionTypeIndex
+
+	public interface IVEHServiceInspectionTypeIndexBase : ILinkComponent { }
+	public interface IVEHServiceInspectionTypeIndex : IVEHServiceInspectionTypeIndexBase { }
+	public interface IVEHServiceInspectionTypeIndexCollectionBase : IComponentCollection { }
+
+	public interface IVEHServiceInspectionTypeIndexCollection : IVEHServiceInspectionTypeIndexCollectionBase
+	{
+		Result GetIndexByInspKey(int nodeKey, out Hashtable myCollects);
+	}
+
+	#endregion
+
+	#region VEHServiceInspectionTypeObservation
+
+	public interface IVEHServiceInspectionTypeObservationBase : IComponent { }
+	public interface IVEHServiceInspectionTypeObservation : IVEHServiceInspectionTypeObservationBase { }
+	public interface IVEHServiceInspectionTypeObservationCollectionBase : IComponentCollection { }
+
+	public interface IVEHServiceInspectionTypeObservationCollection : IVEHServiceInspectionTypeObservationCollectionBase
+	{
+		Result GetObservationsByInspKey(int nodeKey, out Hashtable myCollects);
+	}
+
+	#endregion
+
+	#region VEHServiceInspectionTypeObSeverity
+
+	public interface IVEHServiceInspectionTypeObSeverityBase : IComponent
+	{
+		int ObservationSeverityKey { get; set; }
+	}
+
+	public interface IVEHServiceInspectionTypeObSeverity : IVEHServiceInspectionTypeObSeverityBase { }
+
+	public interface IVEHServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+		int ObservationDefinitionKey { get; set; }
+	}
+
+	public interface IVEHServiceInspectionTypeObSeverityCollection : IVEHServiceInspectionTypeObSeverityCollectionBase
+	{
+		Result GetObservationDegreesByObsKey(DBOperativeCollection oWhere, out Hashtable myCollects);
+	}
+
+	#endregion
+
+	#region VEHServiceInspectionObservation
+
+	public interface IVEHServiceInspectionObservationCollectionBase : IComponentCollection
+	{
+		int ObservationDefinition { get; set; }
+	}
+
+	public interface IVEHServiceInspectionObservationCollection : IVEHServiceInspectionObservationCollectionBase { }
+
+	#endregion
 }

@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
+using Component = Welririx.Core.Business.Component;
 using System.Runtime.Serialization;
 using System.Transactions;
 using Welririx.Core;

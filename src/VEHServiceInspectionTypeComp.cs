@@ -74,10 +74,10 @@ namespace Welririx.AssetManagement.FleetMgmt
                 catch (Exception exception)
                 {
                     // An exception from AddInternal or CommitTransaction still rolls back, and the
-                    // Severe result 0x7e7 carries the exception back to the caller instead of
+                    // Severe result 2031 carries the exception back to the caller instead of
                     // rethrowing.
                     result = result + this.RollBackTransaction("A_1109_8034");
-                    result = result + new Result(0x7e7, ResultSeverity.Severe, exception);
+                    result = result + new Result(2031, ResultSeverity.Severe, exception);
                 }
             }
             return result;
@@ -103,9 +103,9 @@ namespace Welririx.AssetManagement.FleetMgmt
                 }
                 catch (Exception exception)
                 {
-                    // Same rollback-on-exception pattern as Add, reported with code 0x7e8.
+                    // Same rollback-on-exception pattern as Add, reported with code 2032.
                     result = result + this.RollBackTransaction("U_1109_8034");
-                    result = result + new Result(0x7e8, ResultSeverity.Severe, exception);
+                    result = result + new Result(2032, ResultSeverity.Severe, exception);
                 }
             }
             return result;
@@ -131,9 +131,9 @@ namespace Welririx.AssetManagement.FleetMgmt
                 }
                 catch (Exception exception)
                 {
-                    // Same rollback-on-exception pattern as Add, reported with code 0x7e9.
+                    // Same rollback-on-exception pattern as Add, reported with code 2033.
                     result = result + this.RollBackTransaction("D_1109_8034");
-                    result = result + new Result(0x7e9, ResultSeverity.Severe, exception);
+                    result = result + new Result(2033, ResultSeverity.Severe, exception);
                 }
             }
             return result;

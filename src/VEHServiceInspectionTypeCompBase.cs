@@ -255,7 +255,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
         }
         
         /// <summary>Gets all relationships for this component.</summary>
-        public static Welririx.Core.Result GetFKRelationships([System.Runtime.InteropServices.OutAttribute()] ref Welririx.Core.Data.RelationPool oFKRelationships) {
+        public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships) {
             Welririx.Core.Result @__RetVal = Welririx.Core.Result.Success;
             if ((oFKRelationships.ContainsKey("FK_VEHSERVINSPTYPECOMP_TYPE1") != true)) {
                 Welririx.Core.Data.CRelation @__CRelation = new Welririx.Core.Data.CRelation();

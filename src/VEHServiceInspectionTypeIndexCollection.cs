@@ -45,7 +45,7 @@ namespace Welririx.AssetManagement.FleetMgmt
             DataSource oData = new DataSource();
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
 
-            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeIndex.Index", ref oSchema);
+            oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeIndex.Index", out oSchema);
             if (oResult.IsSuccess)
             {
                 // The inspection type schema is merged in so the filter on its key can be applied
@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement.FleetMgmt
             }
             if (oResult.IsSuccess)
             {
-                oResult = oData.Select_AsSingleTable(indexCollection, tokenCollection1, ref oDSPager);
+                oResult = oData.Select_AsSingleTable(indexCollection, tokenCollection1, out oDSPager);
             }
             if (oResult.IsSuccess)
             {

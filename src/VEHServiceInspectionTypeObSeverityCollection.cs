@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement.FleetMgmt
             SchemaLoader oLoader = ServerApplication.GetSchemaLoader(GetProvider());
 			// The schema comes from the observation definition key, so oWhere is expected to
 			// filter on that observation.
-			result = oLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref oSchema);
+			result = oLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeObSeverity.ObservationDefinitionKey", out oSchema);
 			if (result.IsSuccess) 
 			{
 				result = oDataSource.Init(oSchema, GetProvider());

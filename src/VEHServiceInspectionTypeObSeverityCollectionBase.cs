@@ -2,6 +2,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 {
     using System;
     using System.ComponentModel;
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;

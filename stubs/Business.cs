@@ -121,14 +121,6 @@ namespace Welririx.Core.Business
 		}
 	}
 
-	/// <summary>Lifecycle state of a component.</summary>
-	public enum ComponentProcessStatus
-	{
-		New = 0,
-		AddNew = New,
-		Loaded = 1
-	}
-
 	/// <summary>
 	/// Base of every business component: one row of m_sTableName, its values in UnderlyingDataStore,
 	/// keyed by KeyColumns.
@@ -486,7 +478,7 @@ namespace Welririx.Core.Business
 	}
 
 	/// <summary>A set of rows of ChildMoniker's table; the collection's own data store holds the filter.</summary>
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract class ComponentCollection : Component, IComponentCollection, global::System.ComponentModel.IListSource, ICollection
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 
@@ -503,6 +495,11 @@ namespace Welririx.Core.Business
 		public int Count { get { return Items.Count; } }
 		public IComponent this[int index] { get { return Items[index]; } }
 		public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
+		public bool ContainsListCollection { get { return false; } }
+		public IList GetList() { return Items; }
+		public void CopyTo(Array array, int index) { ((ICollection)Items).CopyTo(array, index); }
+		public bool IsSynchronized { get { return false; } }
+		public object SyncRoot { get { return this; } }
 
 		public string LocalizeName(string name) { return name; }
 

@@ -178,6 +178,18 @@ namespace Welririx.Core
 
 namespace Welririx.Core
 {
+	/// <summary>Message codes of the framework.</summary>
+	public static class Messages
+	{
+		public const long COMPONENT_ERROR_INVALID_VALUE = 28011;
+	}
+
+	/// <summary>Names of the framework's message resources.</summary>
+	public static class MessageResource
+	{
+		public const string Messages_Baseline = "Messages_Baseline";
+	}
+
 	/// <summary>Result codes of the framework that the module tests for.</summary>
 	public static class ReturnCode
 	{

@@ -13,6 +13,14 @@ using Welririx.Core.Business;
 
 namespace Welririx.Core.Data
 {
+	/// <summary>Lifecycle state of a component.</summary>
+	public enum ComponentProcessStatus
+	{
+		New = 0,
+		AddNew = New,
+		Loaded = 1
+	}
+
 	[Flags]
 	public enum TableType
 	{
