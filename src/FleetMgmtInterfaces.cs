@@ -322,4 +322,16 @@ namespace Welririx.AssetManagement.FleetMgmt
 	public interface IVEHServiceInspectionObservationCollection : IVEHServiceInspectionObservationCollectionBase { }
 
 	#endregion
+
+	#region VEHServiceInspection
+
+	public interface IVEHServiceInspectionBase : IComponent
+	{
+		int InspectionNumber { get; set; }
+	}
+
+	public interface IVEHServiceInspection : IVEHServiceInspectionBase { }
+	public interface IVEHServiceInspectionCollection : IComponentCollection { }
+
+	#endregion
 }
