@@ -312,16 +312,6 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 	#endregion
 
-	#region VEHServiceInspectionObservation
-
-	public interface IVEHServiceInspectionObservationCollectionBase : IComponentCollection
-	{
-		int ObservationDefinition { get; set; }
-	}
-
-	public interface IVEHServiceInspectionObservationCollection : IVEHServiceInspectionObservationCollectionBase { }
-
-	#endregion
 
 	#region VEHServiceInspection
 
@@ -332,6 +322,55 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 	public interface IVEHServiceInspection : IVEHServiceInspectionBase { }
 	public interface IVEHServiceInspectionCollection : IComponentCollection { }
+
+	#endregion
+
+	#region VEHServiceInspectionObservation
+
+	public interface IVEHServiceInspectionObservationBase : IComponent
+	{
+		int ObservationKey { get; set; }
+	}
+
+	public interface IVEHServiceInspectionObservation : IVEHServiceInspectionObservationBase { }
+
+	public interface IVEHServiceInspectionObservationCollectionBase : IComponentCollection
+	{
+		int ObservationDefinition { get; set; }
+	}
+
+	public interface IVEHServiceInspectionObservationCollection : IVEHServiceInspectionObservationCollectionBase { }
+
+	#endregion
+
+	#region VEHInspectionSampleUnit
+
+	public interface IVEHInspectionSampleUnit : IComponent { }
+	public interface IVEHInspectionSampleUnitCollectionBase : IComponentCollection { }
+	public interface IVEHInspectionSampleUnitCollection : IVEHInspectionSampleUnitCollectionBase { }
+
+	#endregion
+
+	#region VEHServiceInspectionAttachment
+
+	public interface IVEHServiceInspectionAttachmentBase : ILinkComponent { }
+	public interface IVEHServiceInspectionAttachment : IVEHServiceInspectionAttachmentBase { }
+	public interface IVEHServiceInspectionAttachmentCollectionBase : IComponentCollection { }
+	public interface IVEHServiceInspectionAttachmentCollection : IVEHServiceInspectionAttachmentCollectionBase { }
+
+	#endregion
+
+	#region VEHInspectionObsAttachment
+
+	public interface IVEHInspectionObsAttachmentBase : ILinkComponent { }
+	public interface IVEHInspectionObsAttachment : IVEHInspectionObsAttachmentBase { }
+
+	public interface IVEHInspectionObsAttachmentCollectionBase : IComponentCollection
+	{
+		int Observation { get; set; }
+	}
+
+	public interface IVEHInspectionObsAttachmentCollection : IVEHInspectionObsAttachmentCollectionBase { }
 
 	#endregion
 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Component = Welririx.Core.Business.Component;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;

@@ -184,6 +184,19 @@ namespace Welririx.Core
 		public const long COMPONENT_ERROR_INVALID_VALUE = 28011;
 	}
 
+	public static class MessageConstant
+	{
+		public const long COMPLEVEL_ERROR_INVALID_VALUE = 28011;
+	}
+
+	public static class ResultCodes
+	{
+		/// <summary>The child was created and not initialised (code 30).</summary>
+		public const long COMPONENT_KEY_CANATTKEMPTY = 30;
+		public const long COMPONENT_NOT_EFFECTIVE = 2029;
+		public const long COMPONENT_ERRORINVALIDVALUE = 28011;
+	}
+
 	/// <summary>Names of the framework's message resources.</summary>
 	public static class MessageResource
 	{
