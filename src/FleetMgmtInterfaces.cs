@@ -373,4 +373,21 @@ namespace Welririx.AssetManagement.FleetMgmt
 	public interface IVEHInspectionObsAttachmentCollection : IVEHInspectionObsAttachmentCollectionBase { }
 
 	#endregion
+
+	#region VEHLinkComponent
+
+	public interface IVEHLinkComponentBase : ILinkComponent { }
+	public interface IVEHLinkComponent : IVEHLinkComponentBase { }
+	public interface IVEHLinkComponentCollectionBase : IComponentCollection { }
+	public interface IVEHLinkComponentCollection : IVEHLinkComponentCollectionBase { }
+
+	#endregion
+
+	#region VEHIndexHistory
+
+	public interface IVEHIndexHistoryBase : ILinkComponent { }
+	public interface IVEHIndexHistory : IVEHIndexHistoryBase { }
+	public interface IVEHIndexHistoryCollectionBase : IComponentCollection { }
+
+	#endregion
 }

@@ -2,6 +2,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using IComponent = Welririx.Core.Business.IComponent;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Welririx.AssetManagement;

@@ -285,6 +285,22 @@ namespace Welririx.AssetManagement.Fleet
 			get { return m_ServiceInspections ?? (m_ServiceInspections = Inspections("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionCollection")); }
 		}
 	}
+
+	public interface IVehicle : IAsset
+	{
+		IComponentCollection ServiceInspections { get; }
+	}
+
+	/// <summary>An asset of the fleet module's vehicles; its service inspections are the VEH ones of the asset.</summary>
+	public class Vehicle : Asset, IVehicle
+	{
+		private IComponentCollection m_ServiceInspections;
+
+		public IComponentCollection ServiceInspections
+		{
+			get { return m_ServiceInspections ?? (m_ServiceInspections = Inspections("Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection")); }
+		}
+	}
 }
 
 namespace Welririx.GISLib
