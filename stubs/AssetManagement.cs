@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement
 	public static class AssetManagementErrorCodes
 	{
 		/// <summary>The framework's 'child not initialised'.</summary>
-		public const long WAS_NOT_INITIALIZED = 30;
+		public const long WAS_NOT_INITIALIZED = ReturnCode.ComponentUpdated;
 	}
 
 	/// <summary>The asset module's index rules.</summary>

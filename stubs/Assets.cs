@@ -51,12 +51,15 @@ namespace Welririx.AssetManagement
 
 		public int AssetKey { get { return Data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
 
-		/// <summary>The collection of that moniker, set to hold this asset's service inspections.</summary>
+		private IComponentCollection m_Inspections;
+
+		/// <summary>The collection of that moniker, made once, set to hold this asset's service inspections.</summary>
 		protected IComponentCollection Inspections(string collectionMoniker)
 		{
-			IComponentCollection inspections = (IComponentCollection)ServerApplication.NewComponent(collectionMoniker, this, UserInfo);
-			inspections.SetDataValue("COMPKEY", AssetKey);
-			return inspections;
+			if (m_Inspections != null) return m_Inspections;
+			m_Inspections = (IComponentCollection)ServerApplication.NewComponent(collectionMoniker, this, UserInfo);
+			m_Inspections.SetDataValue("COMPKEY", AssetKey);
+			return m_Inspections;
 		}
 
 		public IAssetType AssetType
@@ -278,11 +281,9 @@ namespace Welririx.AssetManagement.Fleet
 	/// <summary>An asset of the fleet module's equipment; its service inspections are the FEQ ones of the asset.</summary>
 	public class FleetEquipment : Asset, IFleetEquipment
 	{
-		private IComponentCollection m_ServiceInspections;
-
 		public IComponentCollection ServiceInspections
 		{
-			get { return m_ServiceInspections ?? (m_ServiceInspections = Inspections("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionCollection")); }
+			get { return Inspections("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionCollection"); }
 		}
 	}
 
@@ -294,11 +295,9 @@ namespace Welririx.AssetManagement.Fleet
 	/// <summary>An asset of the fleet module's vehicles; its service inspections are the VEH ones of the asset.</summary>
 	public class Vehicle : Asset, IVehicle
 	{
-		private IComponentCollection m_ServiceInspections;
-
 		public IComponentCollection ServiceInspections
 		{
-			get { return m_ServiceInspections ?? (m_ServiceInspections = Inspections("Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection")); }
+			get { return Inspections("Welririx.AssetManagement.FleetMgmt.VEHServiceInspectionCollection"); }
 		}
 	}
 }

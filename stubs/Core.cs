@@ -192,7 +192,7 @@ namespace Welririx.Core
 	public static class ResultCodes
 	{
 		/// <summary>The child was created and not initialised (code 30).</summary>
-		public const long COMPONENT_KEY_CANATTKEMPTY = 30;
+		public const long COMPONENT_KEY_CANATTKEMPTY = ReturnCode.ComponentUpdated;
 		public const long COMPONENT_NOT_EFFECTIVE = 2029;
 		public const long COMPONENT_ERRORINVALIDVALUE = 28011;
 	}
