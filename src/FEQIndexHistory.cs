@@ -74,11 +74,19 @@ namespace Welririx.AssetManagement.FleetMgmt {
 			theResult += BeginTransaction("AddIndexHistory");
 			if (theResult.IsSuccess)
 			{
-				theResult += AddInternal();
-				if (theResult.IsSuccess)
-					theResult += CommitTransaction("AddIndexHistory");
-				else
+				try
+				{
+					theResult += AddInternal();
+					if (theResult.IsSuccess)
+						theResult += CommitTransaction("AddIndexHistory");
+					else
+						theResult += RollBackTransaction("AddIndexHistory");
+				}
+				catch (Exception ex)
+				{
 					theResult += RollBackTransaction("AddIndexHistory");
+					theResult += new Result(2031L, ResultSeverity.Error, ex);
+				}
 			}
 			return theResult;
 		}
@@ -94,11 +102,19 @@ namespace Welririx.AssetManagement.FleetMgmt {
 			theResult += BeginTransaction("UpdateNDXHistory");
 			if (theResult.IsSuccess)
 			{
-				theResult += UpdateInternal();
-				if (theResult.IsSuccess)
-					theResult +=CommitTransaction("UpdateNDXHistory");
-				else
+				try
+				{
+					theResult += UpdateInternal();
+					if (theResult.IsSuccess)
+						theResult +=CommitTransaction("UpdateNDXHistory");
+					else
+						theResult += RollBackTransaction("UpdateNDXHistory");
+				}
+				catch (Exception ex)
+				{
 					theResult += RollBackTransaction("UpdateNDXHistory");
+					theResult += new Result(2032L, ResultSeverity.Error, ex);
+				}
 			}
 			return theResult;
 		}
@@ -144,11 +160,19 @@ namespace Welririx.AssetManagement.FleetMgmt {
 				theResult = BeginTransaction("UpdateIndexHistory");
 				if (theResult.IsSuccess)
 				{
-					theResult = UpdateInternal();
-					if (theResult.IsSuccess)
-						theResult += CommitTransaction("UpdateIndexHistory");
-					else
+					try
+					{
+						theResult = UpdateInternal();
+						if (theResult.IsSuccess)
+							theResult += CommitTransaction("UpdateIndexHistory");
+						else
+							theResult += RollBackTransaction("UpdateIndexHistory");
+					}
+					catch (Exception ex)
+					{
 						theResult += RollBackTransaction("UpdateIndexHistory");
+						theResult += new Result(2032L, ResultSeverity.Error, ex);
+					}
 				}
 			}
 			return theResult;

@@ -130,90 +130,97 @@ namespace Welririx.AssetManagement.FleetMgmt
             result = BeginTransaction("U_1109_5035");
 			if (result.IsSuccess)
 			{
-				// Unlike Add and Delete, Update has no try/catch, so an exception here propagates
-				// with the transaction still open.
-				result = UpdateInternal();
-				IAssetInspection assetInspection = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
-				if(assetInspection != null && result.IsSuccess)
+				try
 				{
-					assetInspection.InspectionNumber = InspectionNumber;
-					assetInspection.AssetType = Asset.AssetType;
-					assetInspection.Source = Welririx.AssetManagement.AssetInspectionSource.FEQServiceInspection;
-					// The mirror is located by inspection number, asset type and source; when none
-					// is found, Update skips it rather than creating one.
-					result += assetInspection.LoadByID();
-					if(!result.IsNoDataFound)
+					result = UpdateInternal();
+					IAssetInspection assetInspection = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", UserInfo);
+					if(assetInspection != null && result.IsSuccess)
 					{
-						assetInspection.Asset.AssetKey = Asset.AssetKey;
-						assetInspection.AssignedTo.EmployeeID = AssignedTo.EmployeeID;
-						assetInspection.CompletedBy = CompletedBy.EmployeeID;
-						assetInspection.CompletedDateTime = CompletedDateTime;
-						assetInspection.GroupInspection = GroupInspection.GroupInspectionKey;
-						assetInspection.InspectionType = InspectionType.InspectionType;
-						assetInspection.Responsibility = Responsibility.Code;
-						assetInspection.ScheduledDateTime = ScheduledDateTime;
-						assetInspection.StartDateTime = StartDateTime;
-						assetInspection.CancelInspection = CancelInspection;
-						assetInspection.Problem = Problem;
-						assetInspection.Priority = Priority;
-						assetInspection.Project = Project;
-						assetInspection.InspectionSource = InspectionSource;
-						assetInspection.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID;
-
-						assetInspection.InitiatedDateTime = InitiatedDateTime;
-						assetInspection.ReferenceNumber = ReferenceNumber;
-						assetInspection.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey;
-
-						result += assetInspection.Update();
-						result += assetInspection.CalculateInspectionIndexes(this);
-					}
-				}
-				// A reading of zero or less is treated as no reading and leaves usage records
-				// untouched.
-				if (result.IsSuccess && UsageReading > 0.0)
-				{
-					IUsageReading usageReading = (IUsageReading)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", null, UserInfo);
-					DBOperativeCollection dbOflUsage = new DBOperativeCollection();
-					// The existing reading is matched on both the asset key and this inspection
-					// number, so each inspection keeps at most one reading per asset.
-					dbOflUsage.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.EqualTo, Asset.AssetKey));
-					dbOflUsage.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Inspection", ComparisonOperator.EqualTo, this.InspectionNumber));
-					result += usageReading.Load(dbOflUsage);
-					if (result.IsSuccess && !result.IsNoDataFound)
-					{
-						// An existing reading is only ever raised, never lowered; entering a
-						// smaller value than the one stored is silently ignored.
-						if (usageReading.Reading < UsageReading)
+						assetInspection.InspectionNumber = InspectionNumber;
+						assetInspection.AssetType = Asset.AssetType;
+						assetInspection.Source = Welririx.AssetManagement.AssetInspectionSource.FEQServiceInspection;
+						// The mirror is located by inspection number, asset type and source; when none
+						// is found, Update skips it rather than creating one.
+						result += assetInspection.LoadByID();
+						if(!result.IsNoDataFound)
 						{
-							usageReading.Reading = UsageReading;
-							result += usageReading.AddOrUpdateUsage();
+							assetInspection.Asset.AssetKey = Asset.AssetKey;
+							assetInspection.AssignedTo.EmployeeID = AssignedTo.EmployeeID;
+							assetInspection.CompletedBy = CompletedBy.EmployeeID;
+							assetInspection.CompletedDateTime = CompletedDateTime;
+							assetInspection.GroupInspection = GroupInspection.GroupInspectionKey;
+							assetInspection.InspectionType = InspectionType.InspectionType;
+							assetInspection.Responsibility = Responsibility.Code;
+							assetInspection.ScheduledDateTime = ScheduledDateTime;
+							assetInspection.StartDateTime = StartDateTime;
+							assetInspection.CancelInspection = CancelInspection;
+							assetInspection.Problem = Problem;
+							assetInspection.Priority = Priority;
+							assetInspection.Project = Project;
+							assetInspection.InspectionSource = InspectionSource;
+							assetInspection.InitiatedBy.EmployeeID = InitiatedBy.EmployeeID;
+
+							assetInspection.InitiatedDateTime = InitiatedDateTime;
+							assetInspection.ReferenceNumber = ReferenceNumber;
+							assetInspection.BudgetNumber.BudgetNumberKey = BudgetNumber.BudgetNumberKey;
+
+							result += assetInspection.Update();
+							result += assetInspection.CalculateInspectionIndexes(this);
 						}
+					}
+					// A reading of zero or less is treated as no reading and leaves usage records
+					// untouched.
+					if (result.IsSuccess && UsageReading > 0.0)
+					{
+						IUsageReading usageReading = (IUsageReading)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", null, UserInfo);
+						DBOperativeCollection dbOflUsage = new DBOperativeCollection();
+						// The existing reading is matched on both the asset key and this inspection
+						// number, so each inspection keeps at most one reading per asset.
+						dbOflUsage.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.EqualTo, Asset.AssetKey));
+						dbOflUsage.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Inspection", ComparisonOperator.EqualTo, this.InspectionNumber));
+						Result readingResult = usageReading.Load(dbOflUsage);
+						result += readingResult;
+						if (result.IsSuccess && !readingResult.IsNoDataFound)
+						{
+							// An existing reading is only ever raised, never lowered; entering a
+							// smaller value than the one stored is silently ignored.
+							if (usageReading.Reading < UsageReading)
+							{
+								usageReading.Reading = UsageReading;
+								result += usageReading.AddOrUpdateUsage();
+							}
+						}
+						else
+						{
+	                        // Reached when no matching reading exists, and also when the Load call
+	                        // failed, in which case result already holds the error and the transaction
+	                        // rolls back.
+	                        IUsageReading updateUsageReading = (IUsageReading)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", UserInfo);
+							updateUsageReading.Inspection = InspectionNumber;
+							updateUsageReading.Reading = UsageReading;
+							updateUsageReading.Asset = Asset;
+							// The reading is stamped with the server's current time, not the
+							// inspection's completed time.
+							updateUsageReading.ReadingDateTime = ServerApplication.GetDateNow();
+							result += updateUsageReading.AddOrUpdateUsage();
+						}
+					}
+	                if (result.IsSuccess)
+					{
+						result += CommitTransaction("U_1109_5035");
+						// Reloads after commit so the object reflects values set by the database
+						// during the update.
+						Load();
 					}
 					else
 					{
-                        // Reached when no matching reading exists, and also when the Load call
-                        // failed, in which case result already holds the error and the transaction
-                        // rolls back.
-                        IUsageReading updateUsageReading = (IUsageReading)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", UserInfo);
-						updateUsageReading.Inspection = InspectionNumber;
-						updateUsageReading.Reading = UsageReading;
-						updateUsageReading.Asset = Asset;
-						// The reading is stamped with the server's current time, not the
-						// inspection's completed time.
-						updateUsageReading.ReadingDateTime = ServerApplication.GetDateNow();
-						result += updateUsageReading.AddOrUpdateUsage();
+						result += RollBackTransaction("U_1109_5035");
 					}
 				}
-                if (result.IsSuccess)
-				{
-					result += CommitTransaction("U_1109_5035");
-					// Reloads after commit so the object reflects values set by the database
-					// during the update.
-					Load();
-				}
-				else
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1109_5035");
+					result += new Result(2032, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -286,8 +293,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 		public double GPSFromDistance
 		{
-			// Unlike the other GPS properties, this one returns the positive value.
-			get { return 8.988465674311579E+307; }
+			get { return -8.988465674311579E+307; }
 		}
 
 		public double GPSToDistance

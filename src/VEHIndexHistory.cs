@@ -56,15 +56,23 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 			if (theResult.IsSuccess)
 			{
-				theResult += AddInternal();
-				if (theResult.IsSuccess)
+				try
 				{
-					theResult += CommitTransaction("AddIndexHistory");
+					theResult += AddInternal();
+					if (theResult.IsSuccess)
+					{
+						theResult += CommitTransaction("AddIndexHistory");
+					}
+					else
+					{
+						theResult += RollBackTransaction("AddIndexHistory");
+					} 
 				}
-				else
+				catch (Exception ex)
 				{
 					theResult += RollBackTransaction("AddIndexHistory");
-				} 
+					theResult += new Result(2031, ResultSeverity.Error, ex);
+				}
 			}
 
 			return theResult;
@@ -81,15 +89,23 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 			if (theResult.IsSuccess)
 			{
-				theResult += UpdateInternal();
-				if (theResult.IsSuccess)
+				try
 				{
-					theResult += CommitTransaction("UpdateNDXHistory");
+					theResult += UpdateInternal();
+					if (theResult.IsSuccess)
+					{
+						theResult += CommitTransaction("UpdateNDXHistory");
+					}
+					else
+					{
+						theResult += RollBackTransaction("UpdateNDXHistory");
+					} 
 				}
-				else
+				catch (Exception ex)
 				{
 					theResult += RollBackTransaction("UpdateNDXHistory");
-				} 
+					theResult += new Result(2032, ResultSeverity.Error, ex);
+				}
 			}
 
 			return theResult;

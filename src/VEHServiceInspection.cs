@@ -208,8 +208,9 @@ namespace Welririx.AssetManagement.FleetMgmt
                         operatives.Add( new IDOperativeByCommonID( "AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, this.Asset.AssetKey ) );
                         operatives.Add( new IDOperativeByCommonID( "AssetManagement", "UsageReading.Inspection", ComparisonOperator.Equal, this.InspectionNumber ) );
                         
-                        result += ur.Load( operatives );
-                        if( result.IsSuccess && !result.IsNoDataFound )
+                        Result readingResult = ur.Load( operatives );
+                        result += readingResult;
+                        if( result.IsSuccess && !readingResult.IsNoDataFound )
                         {
                             // An existing reading is only ever raised, never lowered; e.g. a
                             // stored 12000 stays when 11500 is entered, but becomes 12500 when
@@ -332,8 +333,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 		/// </summary>
         public double GPSFromDistance
 		{
-			// Unlike the other GPS members this one returns the positive form of the value.
-			get { return 8.988465674311579e+307; }
+			get { return -8.988465674311579e+307; }
 		}
 		/// <summary>
         /// Distance from the End measure from the GPS device.
