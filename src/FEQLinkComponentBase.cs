@@ -92,11 +92,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 				oResult = base.GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
 				if(oResult[0].Code == AssetManagementErrorCodes.WAS_NOT_INITIALIZED)
 				{
-					((IAssetBase)(IAsset)oChild).AssetKey = _fEQLinkComponentBaseData.COMPKEY;
+					((IAsset)oChild).AssetKey = _fEQLinkComponentBaseData.COMPKEY;
 				}
 				else if (oChild != null)
 				{
-					_fEQLinkComponentBaseData.COMPKEY = ((IAssetBase)(IAsset)oChild).AssetKey; 
+					_fEQLinkComponentBaseData.COMPKEY = ((IAsset)oChild).AssetKey; 
 					this.InternalOnPropertyChanged("COMPKEY", _fEQLinkComponentBaseData.COMPKEY);
 				}
 				
@@ -161,11 +161,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 				oResult = base.GetChild("Welririx.AssetManagement.FleetMgmt.FEQComponentType", "ComponentType", ref oChild, true);
 				if(oResult[0].Code == AssetManagementErrorCodes.WAS_NOT_INITIALIZED)
 				{
-					((IComponentCode)(IFEQComponentType)oChild).Code = _fEQLinkComponentBaseData.CODE;
+					((IFEQComponentType)oChild).Code = _fEQLinkComponentBaseData.CODE;
 				}
 				else if (oChild != null)
 				{
-					_fEQLinkComponentBaseData.CODE = ((IComponentCode)(IFEQComponentType)oChild).Code; 
+					_fEQLinkComponentBaseData.CODE = ((IFEQComponentType)oChild).Code; 
 					this.InternalOnPropertyChanged("CODE", _fEQLinkComponentBaseData.CODE);
 				}
 				

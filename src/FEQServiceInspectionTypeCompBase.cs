@@ -126,11 +126,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 				if (result[0].Code == 30)
 				{
-					((IComponentCode)(IFEQComponentType)retVal).Code = _fEQServiceInspectionTypeCompBaseData.COMPTYPE;
+					((IFEQComponentType)retVal).Code = _fEQServiceInspectionTypeCompBaseData.COMPTYPE;
 				}
 				else if (retVal != null)
 				{
-					_fEQServiceInspectionTypeCompBaseData.COMPTYPE = ((IComponentCode)(IFEQComponentType)retVal).Code;
+					_fEQServiceInspectionTypeCompBaseData.COMPTYPE = ((IFEQComponentType)retVal).Code;
 					InternalOnPropertyChanged("COMPTYPE", _fEQServiceInspectionTypeCompBaseData.COMPTYPE);
 				}
 				return (IFEQComponentType)retVal;
@@ -188,11 +188,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 				if (result[0].Code == 30)
 				{
-					((IFEQServiceInspectionTypeBase)(IFEQServiceInspectionType)retVal).InspectionTypeKey = _fEQServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+					((IFEQServiceInspectionType)retVal).InspectionTypeKey = _fEQServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 				}
 				else if (retVal != null)
 				{
-					_fEQServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFEQServiceInspectionTypeBase)(IFEQServiceInspectionType)retVal).InspectionTypeKey;
+					_fEQServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IFEQServiceInspectionType)retVal).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _fEQServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 				}
 				return (IFEQServiceInspectionType)retVal;

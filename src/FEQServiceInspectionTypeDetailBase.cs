@@ -73,11 +73,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 				if (result[0].Code == 30)
 				{
-					((IFEQServiceInspectionTypeBase)(IFEQServiceInspectionType)objData).InspectionTypeKey = _fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					((IFEQServiceInspectionType)objData).InspectionTypeKey = _fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				}
 				else if (objData != null)
 				{
-					_fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFEQServiceInspectionTypeBase)(IFEQServiceInspectionType)objData).InspectionTypeKey;
+					_fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IFEQServiceInspectionType)objData).InspectionTypeKey;
 
 					base.InternalOnPropertyChanged("INSPTYPEKEY", _fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
@@ -139,11 +139,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 				if (result[0].Code == 30)
 				{
-					((IFEQServiceInspectionDetailBase)(IFEQServiceInspectionDetail)objData).ServiceInspDetailKey = _fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					((IFEQServiceInspectionDetail)objData).ServiceInspDetailKey = _fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				}
 				else if (objData != null)
 				{
-					_fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFEQServiceInspectionDetailBase)(IFEQServiceInspectionDetail)objData).ServiceInspDetailKey;
+					_fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY = ((IFEQServiceInspectionDetail)objData).ServiceInspDetailKey;
 
 					base.InternalOnPropertyChanged("INSPDETAILKEY", _fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}
@@ -259,7 +259,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 		public override object GetDataValue(string name)
 		{
-			object @value = null;
+			object value = null;
 			switch (name.ToUpper())
 			{
 				case "ADDBY":
@@ -267,40 +267,40 @@ namespace Welririx.AssetManagement.FleetMgmt
 					{
 						LoadByKey();
 					}
-					@value = _fEQServiceInspectionTypeDetailBaseData.ADDBY;
+					value = _fEQServiceInspectionTypeDetailBaseData.ADDBY;
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					@value = _fEQServiceInspectionTypeDetailBaseData.ADDDTTM;
+					value = _fEQServiceInspectionTypeDetailBaseData.ADDDTTM;
 					break;
 				case "INSPDETAILKEY":
-					@value = _fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
+					value = _fEQServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 					break;
 				case "INSPTYPEKEY":
-					@value = _fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					value = _fEQServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					@value = _fEQServiceInspectionTypeDetailBaseData.MODBY;
+					value = _fEQServiceInspectionTypeDetailBaseData.MODBY;
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name))
 					{
 						LoadByKey();
 					}
-					@value = _fEQServiceInspectionTypeDetailBaseData.MODDTTM;
+					value = _fEQServiceInspectionTypeDetailBaseData.MODDTTM;
 					break;
 				default:
-					@value = base.GetDataValue(name);
+					value = base.GetDataValue(name);
 					break;
 			}
-			return @value;
+			return value;
 		}
 
 		public static Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
@@ -461,7 +461,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 		}
 
 		
-		public override Welririx.Core.Result SetDataValue(string name, object @value)
+		public override Welririx.Core.Result SetDataValue(string name, object value)
 		{	
 			Result result = Result.Success;
 			switch (name.ToUpper())
@@ -627,7 +627,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					break;
 				default:
-					result = base.SetDataValue(name, @value);
+					result = base.SetDataValue(name, value);
 					break;
 			}
 			return result;

@@ -171,13 +171,13 @@ namespace Welririx.AssetManagement.FleetMgmt
 				// make sure key is set
 				if(result[0].Code == 30)
 				{
-					((Welririx.AssetManagement.IAssetInspectionIndexBase)(Welririx.AssetManagement.IAssetInspectionIndex)ret).@InspectionIndexKey = _fEQServiceInspectionTypeIndexBaseData.INDEXKEY;
+					((Welririx.AssetManagement.IAssetInspectionIndex)ret).InspectionIndexKey = _fEQServiceInspectionTypeIndexBaseData.INDEXKEY;
 				}	// end if - make sure key is set
 				else
 				if(ret != null)
 				{
 					// set the key
-					_fEQServiceInspectionTypeIndexBaseData.INDEXKEY = ((Welririx.AssetManagement.IAssetInspectionIndexBase)(Welririx.AssetManagement.IAssetInspectionIndex)ret).@InspectionIndexKey;
+					_fEQServiceInspectionTypeIndexBaseData.INDEXKEY = ((Welririx.AssetManagement.IAssetInspectionIndex)ret).InspectionIndexKey;
 					// notify the property change
 					InternalOnPropertyChanged("INDEXKEY", _fEQServiceInspectionTypeIndexBaseData.INDEXKEY);
 				}	// end else - set the key
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 				// check if the key is different
 				if((value == null && _fEQServiceInspectionTypeIndexBaseData.INDEXKEY != Welririx.Core.Business.NullDefault.IntDefault) ||
-					(value != null && _fEQServiceInspectionTypeIndexBaseData.INDEXKEY != ((Welririx.AssetManagement.IAssetInspectionIndexBase)value).@InspectionIndexKey))
+					(value != null && _fEQServiceInspectionTypeIndexBaseData.INDEXKEY != ((Welririx.AssetManagement.IAssetInspectionIndexBase)value).InspectionIndexKey))
 				{
 					// set the dirty flag on the key column for the null default of the component
 					_fEQServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
@@ -208,7 +208,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					bSetInvalid = true;
 				}	// end if - check if key is different
 
-				if(value == null || ((Welririx.AssetManagement.IAssetInspectionIndexBase)value).@InspectionIndexKey == 0)
+				if(value == null || ((Welririx.AssetManagement.IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
 				{
 					// remove the child relationship
 					RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
@@ -220,7 +220,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					// check if we need to dispose the existing collection
 					SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", (Welririx.Core.Business.IComponent)value);
 					// set the key
-					_fEQServiceInspectionTypeIndexBaseData.INDEXKEY = ((Welririx.AssetManagement.IAssetInspectionIndexBase)value).@InspectionIndexKey;
+					_fEQServiceInspectionTypeIndexBaseData.INDEXKEY = ((Welririx.AssetManagement.IAssetInspectionIndexBase)value).InspectionIndexKey;
 				}	// end else - value not null
 				// set last value as not null
 				_fEQServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
@@ -263,13 +263,13 @@ namespace Welririx.AssetManagement.FleetMgmt
 				// make sure key is set
 				if(result[0].Code == 30)
 				{
-					((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)(IFEQServiceInspectionType)ret).@InspectionTypeKey = _fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
+					((IFEQServiceInspectionType)ret).InspectionTypeKey = _fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				}	// end if - make sure key is set
 				else
 				if(ret != null)
 				{
 					// set the key
-					_fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)(IFEQServiceInspectionType)ret).@InspectionTypeKey;
+					_fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IFEQServiceInspectionType)ret).InspectionTypeKey;
 					// notify the property change
 					InternalOnPropertyChanged("INSPTYPEKEY", _fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY);
 				}	// end else - set the key
@@ -286,7 +286,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 				// check if the key is different
 				if((value == null && _fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY != Welririx.Core.Business.NullDefault.IntDefault) ||
-					(value != null && _fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)value).@InspectionTypeKey))
+					(value != null && _fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)value).InspectionTypeKey))
 				{
 					// set the dirty flag on the key column for the null default of the component
 					_fEQServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					bSetInvalid = true;
 				}	// end if - check if key is different
 
-				if(value == null || ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)value).@InspectionTypeKey == 0)
+				if(value == null || ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)value).InspectionTypeKey == 0)
 				{
 					// remove the child relationship
 					RemoveChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionType", "InspectionType");
@@ -312,7 +312,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					// check if we need to dispose the existing collection
 					SetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionType", "InspectionType", (Welririx.Core.Business.IComponent)value);
 					// set the key
-					_fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)value).@InspectionTypeKey;
+					_fEQServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((Welririx.AssetManagement.FleetMgmt.IFEQServiceInspectionTypeBase)value).InspectionTypeKey;
 				}	// end else - value not null
 				// set last value as not null
 				_fEQServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");

@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					result += this.RollBackTransaction("A_1109_8208");
 					// An exception is reported as error 2031 after the rollback, so the
 					// transaction is never left open.
-					result += new Result((long)2031, ResultSeverity.Error, e);
+					result += new Result(2031, ResultSeverity.Error, e);
 				}
 			}
 
@@ -126,7 +126,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction("U_1109_8208");
-					result += new Result((long)2032, ResultSeverity.Error, e);
+					result += new Result(2032, ResultSeverity.Error, e);
 				}
 			}
 
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction("D_1109_8208");
-					result += new Result((long)2033, ResultSeverity.Error, e);
+					result += new Result(2033, ResultSeverity.Error, e);
 				}
 			}
 
