@@ -36,14 +36,14 @@ namespace Welririx.AssetManagement.FleetMgmt
 			{
                 // Falls back to "Feet" when the user has no ShortUnitPreferences value stored
                 // under "Welririx8".
-                var property = "Feet";
+                var units = "Feet";
 
                 var obj = ((ObjectPreferences)UserInfo.Preferences).Get("Welririx8", "ShortUnitPreferences");
                 if (obj != null)
                 {
-                    property = obj.ToString();
+                    units = obj.ToString();
                 }
-                return property;
+                return units;
 			}
 		}
 		#endregion

@@ -173,12 +173,12 @@ namespace Welririx.AssetManagement.FleetMgmt
 					if (result.IsSuccess && UsageReading > 0.0)
 					{
 						IUsageReading usageReading = (IUsageReading)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReading", null, UserInfo);
-						DBOperativeCollection dbOflUsage = new DBOperativeCollection();
+						DBOperativeCollection usageFilter = new DBOperativeCollection();
 						// The existing reading is matched on both the asset key and this inspection
 						// number, so each inspection keeps at most one reading per asset.
-						dbOflUsage.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.EqualTo, Asset.AssetKey));
-						dbOflUsage.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Inspection", ComparisonOperator.EqualTo, this.InspectionNumber));
-						Result readingResult = usageReading.Load(dbOflUsage);
+						usageFilter.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.EqualTo, Asset.AssetKey));
+						usageFilter.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Inspection", ComparisonOperator.EqualTo, this.InspectionNumber));
+						Result readingResult = usageReading.Load(usageFilter);
 						result += readingResult;
 						if (result.IsSuccess && !readingResult.IsNoDataFound)
 						{

@@ -159,10 +159,10 @@ namespace Welririx.AssetManagement.FleetMgmt
                         oResult += RollBackTransaction("A_1109_5037");
                     }
                 }
-                catch (Exception doException)
+                catch (Exception exception)
                 {
                     oResult += RollBackTransaction("A_1109_5037");
-                    oResult += new Result(2031, ResultSeverity.Error, doException);
+                    oResult += new Result(2031, ResultSeverity.Error, exception);
                 }
             }
             return oResult;
@@ -187,10 +187,10 @@ namespace Welririx.AssetManagement.FleetMgmt
                         oResult += RollBackTransaction("U_1109_5037");
                     }
                 }
-                catch (Exception doException)
+                catch (Exception exception)
                 {
                     oResult += RollBackTransaction("U_1109_5037");
-                    oResult += new Result(2032, ResultSeverity.Error, doException);
+                    oResult += new Result(2032, ResultSeverity.Error, exception);
                 }
             }
             return oResult;
@@ -215,10 +215,10 @@ namespace Welririx.AssetManagement.FleetMgmt
                         oResult += RollBackTransaction("D_1109_5037");
                     }
                 }
-                catch (Exception doException)
+                catch (Exception exception)
                 {
                     oResult += RollBackTransaction("D_1109_5037");
-                    oResult += new Result(2033, ResultSeverity.Error, doException);
+                    oResult += new Result(2033, ResultSeverity.Error, exception);
                 }
             }
             return oResult;

@@ -108,15 +108,15 @@ namespace Welririx.AssetManagement.FleetMgmt
 		{
 			get
 			{
-				Result childHRslt = null;
+				Result childResult = null;
 				IComponent oComponent = null;
 				if (_fEQServiceInspectionAttachmentBaseData.ATTCHMTKEY == NullDefault.IntDefault)
 				{
 						_fEQServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
 						_fEQServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
-				childHRslt = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComponent, true);
-				if (childHRslt[0].Code == 30)
+				childResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComponent, true);
+				if (childResult[0].Code == 30)
 				{
 				     ((IAttachmentBase)((IAttachment)oComponent)).AttachmentKey = _fEQServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -171,15 +171,15 @@ namespace Welririx.AssetManagement.FleetMgmt
 		{
 			get
 			{
-				Result childHRslt = null;
+				Result childResult = null;
 				IComponent oComponent = null;
 				if (_fEQServiceInspectionAttachmentBaseData.INSPKEY == NullDefault.IntDefault)
 				{
 						_fEQServiceInspectionAttachmentBaseData.INSPKEY = 1;
 						_fEQServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 				}
-				childHRslt = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspection", "Inspection", ref oComponent, true);
-				if (childHRslt[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.FleetMgmt.FEQServiceInspection", "Inspection", ref oComponent, true);
+				if (childResult[0].Code == 30)
 				{
 				     ((IFEQServiceInspectionBase)((IFEQServiceInspection)oComponent)).InspectionNumber = _fEQServiceInspectionAttachmentBaseData.INSPKEY;
 				}

@@ -136,18 +136,18 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 		// The collection is created through the class factory under the caller's UserInfo, so the
 		// count reflects what that user's collection loads.
-		IFEQServiceInspectionDetailCollection FEQServiceInspectionDetailCollectionObj = (IFEQServiceInspectionDetailCollection)ServerApplication.NewComponent("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionDetailCollection", null, this.UserInfo);
-		if(FEQServiceInspectionDetailCollectionObj != null)
+		IFEQServiceInspectionDetailCollection detailCollection = (IFEQServiceInspectionDetailCollection)ServerApplication.NewComponent("Welririx.AssetManagement.FleetMgmt.FEQServiceInspectionDetailCollection", null, this.UserInfo);
+		if(detailCollection != null)
 		{
 		// This result is overwritten by AddInternal below, so a failed load does not stop the add;
 		// it only skips the numbering.
-		result = FEQServiceInspectionDetailCollectionObj.Load();
+		result = detailCollection.Load();
 		if (result.IsSuccess)
 		{
 		// DisplayOrder is the loaded row count plus one, so a new row shows after the existing
 		// ones; with 3 rows loaded it becomes 4. If the collection cannot be created or fails to
 		// load, DisplayOrder is left as it was.
-		this.DisplayOrder = FEQServiceInspectionDetailCollectionObj.Count + 1;
+		this.DisplayOrder = detailCollection.Count + 1;
 		}
 		}
 

@@ -46,10 +46,10 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 
             DataSource oDataSource = new DataSource();
-            SchemaLoader oCompLds = ServerApplication.GetSchemaLoader(this.GetProvider());
+            SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.GetProvider());
 			// Each step below runs only if the one before it succeeded, so pager is read only
 			// after a successful select.
-			result = oCompLds.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType", out schema);
+			result = schemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType", out schema);
 
 			if(result.IsSuccess)
 			{
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 			collSelectClause.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType.InspectionType"));
 
             DataSource oDataSource = new DataSource();
-            SchemaLoader oCompLds = ServerApplication.GetSchemaLoader(this.GetProvider());
+            SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.GetProvider());
 
 			// The expiry filter is added only on request; otherwise the where clause stays empty
 			// and all rows are read.
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
 			// Schema generation runs after the clauses are built, and each later step runs only if
 			// the previous one succeeded.
-			result = oCompLds.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType", out schema);
+			result = schemaLoader.GenerateSchemaByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionType", out schema);
 
 			if(result.IsSuccess)
 			{

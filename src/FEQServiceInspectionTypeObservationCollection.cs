@@ -55,9 +55,9 @@ namespace Welririx.AssetManagement.FleetMgmt
 			myCollects = new Hashtable();
 
 			//Build the customized DBOperativeCollection
-			DBOperativeCollection colidoCritieria = new DBOperativeCollection();
+			DBOperativeCollection colidoCriteria = new DBOperativeCollection();
 			// Filters on the parent inspection type key.
-			colidoCritieria.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
+			colidoCriteria.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionTypeObservation.InspectionType.InspectionTypeKey", nodeKey));
 			DBOperativeCollection colidoReturn = new DBOperativeCollection();
 			// The two returned columns become the key and value of myCollects.
 			colidoReturn.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "FEQServiceInspectionTypeObservation.ObservationDefinitionKey"));
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 				result = ds.Init(oCustomizedSchema, this.GetProvider());
 
 			if (result.IsSuccess)
-				result = ds.Select_AsSingleTable(colidoReturn, colidoCritieria, out dsCustomized);
+				result = ds.Select_AsSingleTable(colidoReturn, colidoCriteria, out dsCustomized);
 
 			//If we have records.
 			if (result.IsSuccess)
