@@ -366,11 +366,11 @@ namespace Welririx.AssetManagement.FleetMgmt {
             if (this.Attachment != null) {
                 childResult = ((IComponent)this.Attachment).CheckInDatabase();
                 if (!childResult.IsSuccess) {
-                    theResult = theResult.Add(new Result(8028000L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Attachment"})));
+                    theResult = theResult.Add(new Result(8028000L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Attachment"})));
                     theResult = theResult.Add(childResult);
                 }
                 else if (this.IsDirty("ATTCHMTKEY") && ((IComponent)this.Attachment).IsEffective == false && ((IComponent)this.Attachment).IsLoaded == true) {
-                    theResult = theResult.Add(new Result(ResultCodes.COMPONENT_NOT_EFFECTIVE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
+                    theResult = theResult.Add(new Result(ResultCodes.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
                 }
                 else {
                     this.Attachment = this.Attachment;
@@ -381,11 +381,11 @@ namespace Welririx.AssetManagement.FleetMgmt {
             if (this.Observation != null) {
                 childResult = ((IComponent)this.Observation).CheckInDatabase();
                 if (!childResult.IsSuccess) {
-                    theResult = theResult.Add(new Result(8028001L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Observation"})));
+                    theResult = theResult.Add(new Result(8028001L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Observation"})));
                     theResult = theResult.Add(childResult);
                 }
                 else if (this.IsDirty("OBSKEY") && ((IComponent)this.Observation).IsEffective == false && ((IComponent)this.Observation).IsLoaded == true) {
-                    theResult = theResult.Add(new Result(ResultCodes.COMPONENT_NOT_EFFECTIVE, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", new string[] {"Observation"})));
+                    theResult = theResult.Add(new Result(ResultCodes.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Observation"})));
                 }
                 else {
                     this.Observation = this.Observation;
@@ -692,7 +692,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
 
                     break;
@@ -715,7 +715,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
 
                     break;
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
 
                     break;
@@ -765,7 +765,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
 
                     break;
@@ -788,7 +788,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
 
                     break;
@@ -811,7 +811,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
 
                     break;
@@ -838,7 +838,7 @@ namespace Welririx.AssetManagement.FleetMgmt {
                         }
                     }
                     else {
-                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.FATAL, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCodes.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
 
                     break;

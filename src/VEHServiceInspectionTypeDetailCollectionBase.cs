@@ -209,7 +209,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 							_vEHServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 						}
 					}
-					else result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					else result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 					case "INSPTYPEKEY":
 					if (value is Int32)
@@ -232,7 +232,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 							_vEHServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 						}
 					}
-					else result = new Result((long)28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					else result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

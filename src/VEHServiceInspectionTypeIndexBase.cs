@@ -238,12 +238,12 @@ namespace Welririx.AssetManagement.FleetMgmt
 				childResult = ((IComponent)Index).CheckInDatabase();
 				if (childResult.IsSuccess == false)
 				{
-					result = result.Add(new Result((long)5059000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Index")));
+					result = result.Add(new Result(5059000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Index")));
 					result = result.Add(childResult);
 				}
 				else if (IsDirty("INDEXKEY") && ((IComponent)Index).IsEffective == false && ((IReadOnlyComponent)Index).IsLoaded == true)
 				{
-					result = result.Add(new Result((long)2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Index")));
+					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Index")));
 				}
 				else
 				{
@@ -255,12 +255,12 @@ namespace Welririx.AssetManagement.FleetMgmt
 				childResult = ((IComponent)InspectionType).CheckInDatabase();
 				if (childResult.IsSuccess == false)
 				{
-					result = result.Add(new Result((long)5059001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","InspectionType")));
+					result = result.Add(new Result(5059001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","InspectionType")));
 					result = result.Add(childResult);
 				}
 				else if (IsDirty("INSPTYPEKEY") && ((IComponent)InspectionType).IsEffective == false && ((IReadOnlyComponent)InspectionType).IsLoaded == true)
 				{
-					result = result.Add(new Result((long)2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","InspectionType")));
+					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","InspectionType")));
 				}
 				else
 				{
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					else
 					{
-						result = new Result((long)28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -514,7 +514,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					else
 					{
-						result = new Result((long)28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "INDEXKEY":
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					else
 					{
-						result = new Result((long)28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "INSPTYPEKEY":
@@ -570,7 +570,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					else
 					{
-						result = new Result((long)28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -596,7 +596,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					else
 					{
-						result = new Result((long)28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 					}
 					else
 					{
-						result = new Result((long)28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.SevereError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 			default:

@@ -17,13 +17,11 @@ namespace Welririx.Core
 		Information = 0,
 		Warning = 1,
 		Error = 2,
-		ERROR = Error,
 		ValidationError = Error,
 		Severe = 3,
 		SevereError = Severe,
 		Critical = 4,
 		Fatal = 5,
-		FATAL = Fatal,
 		Exception = 6
 	}
 
