@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.FleetMgmt
                     // stored row keeps the values in force when it was created.
                     ObservationSetting = InspectionType.ObservationSetting;
                     UsesComponents = InspectionType.UsesComponents;
-                    result = AddInternal(); // The method called is AddInternal()
+                    result = AddInternal();
 
                     // The mirror is created only after the inspection itself was added; if the
                     // component cannot be created, the inspection is still committed without a
@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement.FleetMgmt
             {
                 try
                 {
-                    result = UpdateInternal(); // The method called is UpdateInternal()
+                    result = UpdateInternal();
 
                     IAssetInspection ai = ( IAssetInspection ) ServerApplication.NewComponent( "Welririx.AssetManagement.AssetInspection", base.UserInfo);
                     if(ai != null && result.IsSuccess)
@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.FleetMgmt
             {
                 try 
                 {
-                    result = DeleteInternal(); // The method called is DeleteInternal()
+                    result = DeleteInternal();
 
                     IAssetInspection ai = ( IAssetInspection ) ServerApplication.NewComponent( "Welririx.AssetManagement.AssetInspection", base.UserInfo);
                     if(ai != null && result.IsSuccess)

@@ -108,15 +108,15 @@ namespace Welririx.AssetManagement.FleetMgmt
 		{
 			get
 			{
-				Result childHRslt = null;
+				Result childResult = null;
 				IComponent oComponent = null;
 				if (_vEHServiceInspectionAttachmentBaseData.ATTCHMTKEY == NullDefault.IntDefault)
 				{
 						_vEHServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
 						_vEHServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
-				childHRslt = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComponent, true);
-				if (childHRslt[0].Code == 30)
+				childResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComponent, true);
+				if (childResult[0].Code == 30)
 				{
 				     ((IAttachmentBase)((IAttachment)oComponent)).AttachmentKey = _vEHServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -171,15 +171,15 @@ namespace Welririx.AssetManagement.FleetMgmt
 		{
 			get
 			{
-				Result childHRslt = null;
+				Result childResult = null;
 				IComponent oComponent = null;
 				if (_vEHServiceInspectionAttachmentBaseData.INSPKEY == NullDefault.IntDefault)
 				{
 						_vEHServiceInspectionAttachmentBaseData.INSPKEY = 1;
 						_vEHServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 				}
-				childHRslt = GetChild("Welririx.AssetManagement.FleetMgmt.VEHServiceInspection", "Inspection", ref oComponent, true);
-				if (childHRslt[0].Code == 30)
+				childResult = GetChild("Welririx.AssetManagement.FleetMgmt.VEHServiceInspection", "Inspection", ref oComponent, true);
+				if (childResult[0].Code == 30)
 				{
 				     ((IVEHServiceInspectionBase)((IVEHServiceInspection)oComponent)).InspectionNumber = _vEHServiceInspectionAttachmentBaseData.INSPKEY;
 				}

@@ -12,7 +12,7 @@ using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.FleetMgmt
 {
-	#region VEHServiceInspectionTypePopulation file
+	#region VEHServiceInspectionTypeCollection file
 
 	/// <summary>
 	/// This class is the collection of all Vehicle service inspection types

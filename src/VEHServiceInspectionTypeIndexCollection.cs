@@ -38,9 +38,9 @@ namespace Welririx.AssetManagement.FleetMgmt
             indexCollection.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeIndex.Index.InspectionIndexKey"));
             indexCollection.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeIndex.Index.InspectionIndex"));
 
-            DBOperativeCollection tokenCollection1 = new DBOperativeCollection();
+            DBOperativeCollection whereCollection = new DBOperativeCollection();
             // Only rows whose inspection type key equals nodeKey are selected.
-            tokenCollection1.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeIndex.InspectionType.InspectionTypeKey", nodeKey));
+            whereCollection.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeIndex.InspectionType.InspectionTypeKey", nodeKey));
 
             DataSource oData = new DataSource();
             SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement.FleetMgmt
             }
             if (oResult.IsSuccess)
             {
-                oResult = oData.Select_AsSingleTable(indexCollection, tokenCollection1, out oDSPager);
+                oResult = oData.Select_AsSingleTable(indexCollection, whereCollection, out oDSPager);
             }
             if (oResult.IsSuccess)
             {

@@ -44,12 +44,12 @@ namespace Welririx.AssetManagement.FleetMgmt
 			// even on failure or when no rows match.
 			myCollects = new Hashtable();
 
-		    DBOperativeCollection oLoad = new DBOperativeCollection();
+		    DBOperativeCollection selectCollection = new DBOperativeCollection();
 
 		    // Only the severity key and severity name columns are selected, because those two
 		    // values become each key and value of the table.
-		    oLoad.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeObSeverity.ObservationSeverityKey"));
-            oLoad.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeObSeverity.ObservationSeverity"));
+		    selectCollection.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeObSeverity.ObservationSeverityKey"));
+            selectCollection.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt", "VEHServiceInspectionTypeObSeverity.ObservationSeverity"));
 
 			DataSource oDataSource = new DataSource();
             SchemaLoader oLoader = ServerApplication.GetSchemaLoader(GetProvider());
@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 			}
 			if (result.IsSuccess) 
 			{
-                result = oDataSource.Select_AsSingleTable(oLoad, oWhere, out oDSPager);
+                result = oDataSource.Select_AsSingleTable(selectCollection, oWhere, out oDSPager);
 			}
 			if (result.IsSuccess) 
 			{

@@ -59,11 +59,11 @@ namespace Welririx.AssetManagement.FleetMgmt
 			// table even when the method fails.
 			myCollects = new Hashtable();
            
-      DBOperativeCollection joOperativeColl = new DBOperativeCollection();
+      DBOperativeCollection whereCollection = new DBOperativeCollection();
       // Filter: only rows whose inspection type key equals nodeKey.
-      joOperativeColl.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt",
+      whereCollection.Add(new IDOperativeByCommonID("AssetManagement.FleetMgmt",
                           "VEHServiceInspectionTypeObservation.InspectionType.InspectionTypeKey",
-                          (Object)nodeKey));
+                          nodeKey));
 
 
       // Only the observation key and code columns are selected, which is all the loop below reads.
@@ -90,7 +90,7 @@ namespace Welririx.AssetManagement.FleetMgmt
 
       if (result.IsSuccess)
       {
-        result = ds.Select_AsSingleTable(colOps, joOperativeColl, out rdsPager);
+        result = ds.Select_AsSingleTable(colOps, whereCollection, out rdsPager);
       }
 
       if (result.IsSuccess)
